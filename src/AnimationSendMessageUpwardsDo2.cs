@@ -1,0 +1,72 @@
+using System;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	/// <summary>
+	// Animation.SendMessageUpwards(methodName)
+	/// </summary>
+	[VisualLogicBlock("SendMessageUpwards", 
+					  "UnityEngine/Animation",
+					  ParentName = "[Inherited] Animation Do")]
+	[VisualLogicBlockDescription( "Animation.SendMessageUpwards()\r\n\r\nInput parameters:\r\n - Animation Instance (Animation)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n" )]
+    [Obsolete]
+	public class AnimationSendMessageUpwardsDo2 : LogicBlock
+	{
+		/// <summary>
+		/// Takes the Animation component that sends the message. Any value that is not an Animation
+		/// is treated as missing.
+		/// </summary>
+		public Variable AnimationIn;
+		
+		public Variable errorMessage;
+
+
+		public Variable methodNameIn;
+
+		public Variable methodNameOut;
+		public Variable result;
+
+
+		public AnimationSendMessageUpwardsDo2()
+		{
+			// Constructor
+		}
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// The `as` cast gives null for both a missing value and a value of another type.
+			// Unity's overloaded == also treats a destroyed component as null, so all three cases
+			// take the Error path.
+			var data = (AnimationIn.Value as UnityEngine.Animation);
+			if (data == null)
+			{
+				// The message is set before the Error trigger fires, so blocks wired to Error can
+				// read it.
+				errorMessage.Value = "Animation Instance is NULL";
+				ActivateTrigger("Error");
+				// Returning here skips the call, so none of the outputs are written on error.
+				return;
+			}
+
+
+			data.SendMessageUpwards((string)methodNameIn.Value);
+
+			// The input is echoed to an output so later blocks can reuse the method name without
+			// wiring back to the source.
+			methodNameOut.Value = methodNameIn.Value;
+
+			// The sending component is passed on as the result, so blocks can be chained on the
+			// same instance.
+			result.Value = data as UnityEngine.Animation;
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using Obvobex.Vizio.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+        /// <summary>
+        /// CapsuleCollider.SendMessage()
+        ///
+        /// Input parameters:
+        ///  - CapsuleCollider Instance (CapsuleCollider)
+        ///  - methodName (String)
+        ///  - value (Object)
+        ///
+        /// Output parameters:
+        ///  - methodName (String)
+        ///  - value (System.Object)
+        ///
+        /// </summary>
+        [VisualLogicBlock("SendMessage", "UnityEngine/CapsuleCollider", ParentName = "[Inherited] CapsuleCollider Do")]
+        [VisualLogicBlockDescription(@"CapsuleCollider.SendMessage()
+
+Input parameters:
+ - CapsuleCollider Instance (CapsuleCollider)
+ - methodName (String)
+ - value (Object)
+
+Output parameters:
+ - methodName (String)
+ - value (System.Object)
+")]
+        [System.Obsolete]
+        public class CapsuleColliderSendMessageDo1 : LogicBlock
+        {
+            public Variable CapsuleColliderIn;
+            public Variable errorMessage;
+            /// <summary>
+            /// methodName (String)
+            /// </summary>
+            public Variable methodNameIn;
+            /// <summary>
+            /// methodName (String)
+            /// </summary>
+            public Variable methodNameOut;
+            /// <summary>
+            /// value (Object)
+            /// </summary>
+            public Variable valueIn;
+            /// <summary>
+            /// value (Object)
+            /// </summary>
+            public Variable valueOut;
+            public Variable result;
+
+
+            public CapsuleColliderSendMessageDo1()
+                : base()
+            {
+            }
+
+            public override void OnInitializeDefaultData()
+            {
+// Error fires only for a missing collider.
+RegisterOutputTrigger("Exit"); RegisterOutputTrigger("Error"); 
+            }
+
+            [EntryTrigger]
+            public void In()
+            {
+                
+    CapsuleCollider instance = (CapsuleCollider)(CapsuleColliderIn.Value as CapsuleCollider);
+
+    // Returning early means no message is sent and no outputs change.
+    if (instance == null)
+    {
+               errorMessage.Value = "CapsuleCollider Instance is NULL";
+               ActivateTrigger("Error");
+               return;
+    }
+
+// Only this object's scripts receive it, and without options Unity's default requires a receiver.
+instance.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value);
+ 
+
+    // Outputs are copied only after the send finishes.
+    methodNameOut.Value = methodNameIn.Value;
+    valueOut.Value = valueIn.Value;
+    // result holds the collider itself, because the call returns nothing.
+    result.Value = instance;
+
+ ActivateTrigger(); 
+            }
+
+ 
+        }
+}

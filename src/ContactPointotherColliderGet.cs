@@ -1,0 +1,43 @@
+using System.Xml.Serialization;
+using UnityEngine;
+using Obvobex.Vizio.Common;
+using Obvobex.Vizio.Runtime;
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	[VisualLogicBlockDescriptionAttribute("Return otherCollider (Collider) property of ContactPoint")]
+	[VisualLogicBlockAttribute("otherCollider", "UnityEngine/ContactPoint", ParentName = "ContactPoint Get")]
+	public class ContactPointotherColliderGet : LogicBlock
+	{
+		
+		public Variable ContactPointIn ;
+		
+		public Variable othercolliderOut ;
+		
+		public override void OnInitializeDefaultData()
+ 		{
+ 			this.RegisterOutputTrigger("Exit");
+ 		}
+		
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			
+			// ContactPoint is a struct, so this cast unboxes: the input must hold a boxed
+			// ContactPoint, and a null or any other type throws before any output is set or any
+			// trigger fires.
+			UnityEngine.ContactPoint contactPoint = (UnityEngine.ContactPoint)ContactPointIn.Value;
+			othercolliderOut.Value = contactPoint.otherCollider;
+			
+			ActivateTrigger();
+			// Custom triggers fire after the default one, so the output collider is already
+			// written when either runs.
+			ActivateCustomTriggers();
+		}
+		
+		public override bool GetUseCustomTriggers()
+		{
+			return true;
+		}
+		
+	}
+}

@@ -1,0 +1,48 @@
+using System.Xml.Serialization;
+using UnityEngine;
+using Obvobex.Vizio.Common;
+using Obvobex.Vizio.Runtime;
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	[VisualLogicBlockAttribute("DrawLine", "UnityEngine/Debug", ParentName = "Debug Do")]
+	[VisualLogicBlockDescriptionAttribute("Debug.DrawLine()\r\n\r\nInput parameters:\r\n - start (Vector3)\r\n - end (Vector3)\r\n\r\nOutput parameters:\r\n - start (Vector3)\r\n - end (Vector3)\r\n")]
+	public class DebugDrawLineDo3 : LogicBlock
+	{
+		
+		public Variable startIn ;
+		
+		public Variable startOut ;
+		
+		public Variable endIn ;
+		
+		public Variable endOut ;
+		
+		public override void OnInitializeDefaultData()
+ 		{
+ 			this.RegisterOutputTrigger("Exit");
+ 		}
+		
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			
+			// Both inputs must hold boxed Vector3 values, or the cast throws and nothing after it
+			// runs.
+			UnityEngine.Debug.DrawLine((UnityEngine.Vector3)startIn.Value,(UnityEngine.Vector3)endIn.Value);
+			
+			// The inputs are passed through unchanged so they can be chained on.
+			startOut.Value = startIn.Value;
+			endOut.Value = endIn.Value;
+			
+			ActivateTrigger();
+			// Outputs are set before both triggers fire.
+			ActivateCustomTriggers();
+		}
+		
+		public override bool GetUseCustomTriggers()
+		{
+			return true;
+		}
+		
+	}
+}

@@ -1,0 +1,48 @@
+using System.Xml.Serialization;
+using UnityEngine;
+using Obvobex.Vizio.Common;
+using Obvobex.Vizio.Runtime;
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	[VisualLogicBlockAttribute("DrawRay", "UnityEngine/Debug", ParentName = "Debug Do")]
+	[VisualLogicBlockDescriptionAttribute("Debug.DrawRay()\r\n\r\nInput parameters:\r\n - start (Vector3)\r\n - dir (Vector3)\r\n\r\nOutput parameters:\r\n - start (Vector3)\r\n - dir (Vector3)\r\n")]
+	public class DebugDrawRayDo2 : LogicBlock
+	{
+		
+		public Variable startIn ;
+		
+		public Variable startOut ;
+		
+		public Variable dirIn ;
+		
+		public Variable dirOut ;
+		
+		public override void OnInitializeDefaultData()
+ 		{
+ 			this.RegisterOutputTrigger("Exit");
+ 		}
+		
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			
+			// Both inputs must hold boxed Vector3 values, or the cast throws and nothing after it
+			// runs.
+			UnityEngine.Debug.DrawRay((UnityEngine.Vector3)startIn.Value,(UnityEngine.Vector3)dirIn.Value);
+			
+			// The inputs are passed through unchanged so they can be chained on.
+			startOut.Value = startIn.Value;
+			dirOut.Value = dirIn.Value;
+			
+			ActivateTrigger();
+			// Outputs are set before both triggers fire.
+			ActivateCustomTriggers();
+		}
+		
+		public override bool GetUseCustomTriggers()
+		{
+			return true;
+		}
+		
+	}
+}

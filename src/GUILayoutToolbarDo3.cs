@@ -1,0 +1,49 @@
+using Obvobex.Vizio.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	/// <summary>
+	/// Draws a row of text buttons with an explicit style and reports the chosen index in result.
+	/// </summary>
+	[VisualLogicBlockDescription("GUILayout.Toolbar()\r\n\r\nInput parameters:\r\n - selected (Int32)\r\n - texts (String[])\r\n - style (GUIStyle)\r\n - options (GUILayoutOption[])\r\n\r\nOutput parameters:\r\n - selected (Int32)\r\n - texts (String[])\r\n - style (GUIStyle)\r\n - options (GUILayoutOption[])\r\n - result (Int32)\r\n")]
+	[VisualLogicBlock("Toolbar", "UnityEngine/GUILayout", ParentName = "GUILayout Do")]
+	public class GUILayoutToolbarDo3 : LogicBlock
+	{
+		public Variable selectedIn;
+		public Variable selectedOut;
+		public Variable textsIn;
+		public Variable textsOut;
+		public Variable styleIn;
+		public Variable styleOut;
+		public Variable optionsIn;
+		public Variable optionsOut;
+		public Variable result;
+		public GUILayoutToolbarDo3 ()
+		{
+		}
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+		}
+		[EntryTrigger]
+		public void In ()
+		{
+			// The selected input must be a boxed Int32, or the unbox throws. Wire result back into
+			// selectedIn to keep the choice across passes.
+			result.Value = GUILayout.Toolbar ((int)selectedIn.Value, (string[])textsIn.Value, (GUIStyle)styleIn.Value, (GUILayoutOption[])optionsIn.Value);
+			// The outputs echo the inputs after drawing. The new index appears only in result.
+			selectedOut.Value = selectedIn.Value;
+			textsOut.Value = textsIn.Value;
+			styleOut.Value = styleIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			// Exit fires unconditionally, followed by the custom triggers.
+			ActivateTrigger ();
+			ActivateCustomTriggers ();
+		}
+		public override bool GetUseCustomTriggers ()
+		{
+			return true;
+		}
+	}
+}

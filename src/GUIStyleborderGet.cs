@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+  /// <summary>
+  /// Reads one offset property of the incoming style. A missing style sends the block to Error
+  /// instead of Exit.
+  /// </summary>
+  [VisualLogicBlock("border", "UnityEngine/GUIStyle", ParentName = "GUIStyle Get")]
+  [VisualLogicBlockDescription("Return border (RectOffset) property of GUIStyle")]
+  public class GUIStyleborderGet : LogicBlock
+  {
+		public Variable GUIStyleIn;
+		public Variable borderOut;
+		public Variable errorMessage;
+		
+    public GUIStyleborderGet() : base()
+    {
+    }
+    
+    public override void OnInitializeDefaultData()
+    {
+      // Exit and Error are registered here so that a graph can wire success and failure
+      // separately.
+      this.RegisterOutputTrigger("Exit");
+      this.RegisterOutputTrigger("Error");
+    }
+    
+    [EntryTrigger]
+		public void In()
+		{
+			// The as cast gives null for a wrong-typed input as well, so that input also reports
+			// the error.
+			GUIStyle gUIStyle = this.GUIStyleIn.Value as GUIStyle;
+			switch (gUIStyle != null ? 1 : 0)
+			{
+				case 1:
+				  this.borderOut.Value = gUIStyle.border;
+					// Exit fires only after the output has been written.
+					base.ActivateTrigger();
+				  break;
+				case 0:
+          this.errorMessage.Value = "GUIStyle is NULL";
+          base.ActivateTrigger("Error");
+				  break;
+			}
+		}
+  }
+}

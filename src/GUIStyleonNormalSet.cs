@@ -1,0 +1,53 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+  /// <summary>
+  /// Writes one state property of the incoming style. A missing style sends the block to Error
+  /// instead of Exit.
+  /// </summary>
+  [VisualLogicBlock("onNormal", "UnityEngine/GUIStyle", ParentName = "GUIStyle Set")]
+  [VisualLogicBlockDescription("Sets onNormal (GUIStyleState) property of GUIStyle")]
+  public class GUIStyleonNormalSet : LogicBlock
+  {
+		public Variable GUIStyleIn;
+		public Variable onNormalIn;
+		public Variable GUIStyleOut;
+		public Variable errorMessage;
+		
+    public GUIStyleonNormalSet() : base()
+    {
+    }
+    
+    public override void OnInitializeDefaultData()
+    {
+      // Both output triggers are registered here so that a graph can wire the success path and the
+      // failure path separately.
+      this.RegisterOutputTrigger("Exit");
+      this.RegisterOutputTrigger("Error");
+    }
+    
+    [EntryTrigger]
+		public void In()
+		{
+			// The as cast gives null for a wrong-typed input as well, so that input also takes the
+			// error path.
+			GUIStyle gUIStyle = this.GUIStyleIn.Value as GUIStyle;
+			switch (gUIStyle != null ? 1 : 0)
+			{
+				case 1:
+				  gUIStyle.onNormal = (GUIStyleState)this.onNormalIn.Value;
+					// The same style instance goes out after it is changed, so later blocks see
+					// the new onNormal state.
+					this.GUIStyleOut.Value = gUIStyle;
+					base.ActivateTrigger();
+				  break;
+				case 0:
+          this.errorMessage.Value = "GUIStyle is NULL";
+          base.ActivateTrigger("Error");
+				  break;
+			}
+		}
+  }
+}

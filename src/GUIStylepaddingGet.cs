@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+  /// <summary>
+  /// Reads one offset property of the incoming style. A missing style sends the block to Error
+  /// instead of Exit.
+  /// </summary>
+  [VisualLogicBlock("padding", "UnityEngine/GUIStyle", ParentName = "GUIStyle Get")]
+  [VisualLogicBlockDescription("Return padding (RectOffset) property of GUIStyle")]
+  public class GUIStylepaddingGet : LogicBlock
+  {
+		public Variable GUIStyleIn;
+		public Variable paddingOut;
+		public Variable errorMessage;
+		
+    public GUIStylepaddingGet() : base()
+    {
+    }
+    
+    public override void OnInitializeDefaultData()
+    {
+      // Exit and Error are registered here so that a graph can wire success and failure
+      // separately.
+      this.RegisterOutputTrigger("Exit");
+      this.RegisterOutputTrigger("Error");
+    }
+    
+    [EntryTrigger]
+		public void In()
+		{
+			// The as cast gives null for a wrong-typed input as well, so that input also reports
+			// the error.
+			GUIStyle gUIStyle = this.GUIStyleIn.Value as GUIStyle;
+			switch (gUIStyle != null ? 1 : 0)
+			{
+				case 1:
+				  this.paddingOut.Value = gUIStyle.padding;
+					// Exit fires only after the output has been written.
+					base.ActivateTrigger();
+				  break;
+				case 0:
+          this.errorMessage.Value = "GUIStyle is NULL";
+          base.ActivateTrigger("Error");
+				  break;
+			}
+		}
+  }
+}

@@ -1,0 +1,62 @@
+using System;
+using UnityEngine;
+
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that looks up a component on the GUIText's object by type name and passes the name
+    /// through.
+    /// </summary>
+    [VisualLogicBlockDescriptionAttribute(@"GUIText.GetComponent()
+
+Input parameters:
+ - GUIText Instance (GUIText)
+ - type (String)
+
+Output parameters:
+ - type (String)
+ - result (Component)
+")]
+    [VisualLogicBlockAttribute("GetComponent", "UnityEngine/GUIText", ParentName = "[Inherited] GUIText Do")]
+    [Obsolete()]
+    public class GUITextGetComponentDo1 : LogicBlock
+    {
+        public Variable GUITextIn;
+        public Variable errorMessage;
+        public Variable typeIn;
+        public Variable typeOut;
+        public Variable result;
+        public GUITextGetComponentDo1() : base()
+        {
+        }
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+        [EntryTriggerAttribute()]
+        public void In()
+        {
+            // The "as" cast gives null both for an empty input and for a value of another type, so
+            // both cases take the Error path.
+            GUIText inVar = GUITextIn.Value as GUIText;
+            bool isError = inVar == null;
+            if (isError == true)
+            {
+                // The error message is set before the Error trigger fires, so blocks wired to
+                // Error can read it.
+                this.errorMessage.Value = (object)"GUIText Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            // A typeIn value that is not a string throws InvalidCastException; a null value casts
+            // to a null string.
+            this.result.Value = inVar.GetComponent((string)this.typeIn.Value);
+            // The name is echoed so chained lookups can reuse it.
+            this.typeOut.Value = this.typeIn.Value;
+            ActivateTrigger();
+        }
+    }
+}

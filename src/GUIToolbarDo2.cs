@@ -1,0 +1,73 @@
+using UnityEngine;
+using Obvobex.Vizio.UnityEngineBlocks;
+using Obvobex.Vizio.Runtime;
+using Obvobex.BehaviourEngine.Player;
+using Obvobex.BehaviourEngine.Blocks;
+using BlackboardCore;
+using VisualLogicCompiler;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+    /// <summary>
+    /// 
+    /// GUI.Toolbar()
+    /// 
+    /// Input parameters:
+    ///  - position (Rect)
+    ///  - selected (Int32)
+    ///  - content (GUIContent[])
+    /// 
+    /// Output parameters:
+    ///  - position (Rect)
+    ///  - selected (Int32)
+    ///  - content (GUIContent[])
+    ///  - result (Int32)
+    /// 
+    /// </summary>
+    [VisualLogicBlockAttribute("Toolbar", "UnityEngine/GUI", ParentName = "GUI Do")]
+    [VisualLogicBlockDescriptionAttribute("GUI.Toolbar()\r\n\r\nInput parameters:\r\n - position (Rect)\r\n - selected (Int32)\r\n - content (GUIContent[])\r\n\r\nOutput parameters:\r\n - position (Rect)\r\n - selected (Int32)\r\n - content (GUIContent[])\r\n - result (Int32)\r\n")]
+	public class GUIToolbarDo2 : LogicBlock 
+	{
+        /// <summary>
+        /// Each input is mirrored to an output of the same name, so later blocks can reuse the
+        /// arguments without rewiring.
+        /// </summary>
+        public Variable positionIn;
+        public Variable positionOut;
+        public Variable selectedIn;
+        public Variable selectedOut;
+        public Variable contentIn;
+        public Variable contentOut;
+        public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			// Registers the exit trigger name for this block.
+			RegisterOutputTrigger("Exit");
+		}
+
+        [EntryTrigger]
+        public void In()
+        {
+            // Unboxing casts need the exact stored types: a boxed long or an empty slot in
+            // selectedIn throws here. result holds the index returned by GUI.Toolbar for the
+            // GUIContent buttons.
+            result.Value = UnityEngine.GUI.Toolbar((Rect)positionIn.Value, (int)selectedIn.Value, (GUIContent[])contentIn.Value);
+            positionOut.Value = positionIn.Value;
+            // selectedOut keeps the pre-click index, so comparing it with result shows whether the
+            // user changed the selection this pass.
+            selectedOut.Value = selectedIn.Value;
+            contentOut.Value = contentIn.Value;
+
+            // The default trigger fires before any custom triggers, so those run after all outputs
+            // are set.
+            ActivateTrigger();
+            ActivateCustomTriggers();
+        }
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	/// <summary>
+	/// This takes a KeyCode and is true only in the frame the key went down.
+	/// </summary>
+	[VisualLogicBlockDescription(@"Input.GetKeyDown()
+
+Input parameters:
+ - key (KeyCode)
+
+Output parameters:
+ - key (KeyCode)
+ - result (Boolean)
+")]
+	[VisualLogicBlockAttribute("GetKeyDown", "UnityEngine/Input", ParentName="Input Do")]
+	public class InputGetKeyDownDo1 : LogicBlock
+	{
+		public Variable	keyIn;
+		public Variable	keyOut;
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("TRUE");
+			RegisterOutputTrigger("FALSE");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			// The cast throws unless Value holds a KeyCode; in that case no branch fires.
+			result.Value = Input.GetKeyDown((KeyCode)keyIn.Value);
+			keyOut.Value = keyIn.Value; 
+
+			// The outputs are written before branching so either path can read them.
+			if((System.Boolean)result.Value)
+			{
+				ActivateTrigger();
+			}
+			else
+			{
+				ActivateTrigger("FALSE");
+			}
+		}
+	}
+}

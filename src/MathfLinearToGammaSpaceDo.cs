@@ -1,0 +1,43 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription(
+        "Mathf.LinearToGammaSpace()\r\n" +
+        "\r\n" +
+        "Input parameters:\r\n" +
+        " - value (Single)\r\n" +
+        "\r\n" +
+        "Output parameters:\r\n" +
+        " - value (Single)\r\n" +
+        " - result (Single)\r\n")]
+    [VisualLogicBlock("LinearToGammaSpace", "Math", ParentName = "Mathf Do")]
+    public class MathfLinearToGammaSpaceDo : LogicBlock
+    {
+        public Variable valueIn;
+        public Variable valueOut;
+        public Variable result;
+
+        public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+		}
+
+        [EntryTrigger]
+        public void In()
+        {
+			// The inverse of the gamma-to-linear conversion; inputs are expected in 0..1.
+			result.Value = Mathf.LinearToGammaSpace((float)valueIn.Value);
+			valueOut.Value = valueIn.Value;
+			// Fires Exit, then custom triggers, on every call.
+			ActivateTrigger();
+            ActivateCustomTriggers();
+        }
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+    }
+}

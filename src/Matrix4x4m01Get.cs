@@ -1,0 +1,24 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return m01 (Single) field of Matrix4x4")]
+    [VisualLogicBlock("m01", "Math/Matrix4x4", ParentName = "Matrix4x4 Get")]
+    public class Matrix4x4m01Get : LogicBlock
+    {
+        public Variable Matrix4x4In;
+        [ParameterEvents(OnGetValueDelegate = "m01OutOut_onGetValue")]
+        public Variable m01Out;
+
+        /// <summary>
+        /// Recomputed on every read from the current input; the cast throws unless it holds a boxed
+        /// Matrix4x4.
+        /// </summary>
+        public void m01OutOut_onGetValue(VariableEventArgs args)
+        {
+            args.variableValue = ((Matrix4x4)Matrix4x4In.Value).m01;
+        }
+
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using UnityEngine;
+
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks 
+{
+	/// <summary>
+	/// Visual block that branches on whether the filter's GameObject has the given tag.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute(@"MeshFilter.CompareTag()
+
+Input parameters:
+ - MeshFilter Instance (MeshFilter)
+ - tag (String)
+
+Output parameters:
+ - tag (String)
+ - result (Boolean)
+")]
+	[VisualLogicBlockAttribute("CompareTag","UnityEngine/MeshFilter", ParentName = "[Inherited] MeshFilter Do")]
+	[System.ObsoleteAttribute()]
+	public class MeshFilterCompareTagDo : LogicBlock
+	{
+		public Variable MeshFilterIn;
+		public Variable errorMessage;
+		
+		public Variable tagIn;
+		public Variable tagOut;
+		public Variable result;
+	
+		public MeshFilterCompareTagDo() : base() {}
+	
+		public override void OnInitializeDefaultData() 
+		{
+			// The block has only these two outputs and no Error path.
+			RegisterOutputTrigger("TRUE");
+			RegisterOutputTrigger("FALSE");
+		}
+	
+		[EntryTrigger]
+		public void In()
+		{
+
+			// A hard cast throws here on wrongly typed input; null passes the cast and then fails
+			// on the call.
+			var MeshFilterIn_MeshFilter = (MeshFilter)MeshFilterIn.Value;
+			
+			// Unity throws for a tag name that is not defined in the project.
+			result.Value = MeshFilterIn_MeshFilter.CompareTag(
+				(String)tagIn.Value);
+			
+			
+			tagOut.Value = tagIn.Value;
+		
+		
+
+			// The unnamed trigger is taken to be the true branch.
+			if ((Boolean)result.Value)
+			{
+				ActivateTrigger();
+				return;
+			}
+	
+			ActivateTrigger("FALSE");
+		}	
+	}
+
+}

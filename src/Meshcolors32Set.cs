@@ -1,0 +1,53 @@
+using UnityEngine;
+using Obvobex.Vizio.Runtime;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+    /// <summary>
+    /// Visual block that writes colors32 on the incoming mesh and passes the same mesh on, or
+    /// reports an error when no mesh is given.
+    /// </summary>
+    [VisualLogicBlockDescriptionAttribute("Sets colors32 (Color32[]) property of Mesh")]
+    [VisualLogicBlockAttribute("colors32", "UnityEngine/Mesh", ParentName = "Mesh Set")]
+    public class Meshcolors32Set : LogicBlock
+    {
+        public Variable MeshIn;
+        public Variable colors32In;
+
+        public Variable MeshOut;
+        public Variable errorMessage;
+        public Meshcolors32Set() { }
+
+        override public void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool NULL_CONDITION = true;
+            Mesh Mesh_Temp = MeshIn.Value as Mesh;
+
+            bool Mesh_NULL = Mesh_Temp != null;
+
+            if (Mesh_NULL == false)
+            {
+                errorMessage.Value = (string)"Mesh is NULL";
+                ActivateTrigger("Error");
+            }
+            else if (Mesh_NULL == NULL_CONDITION)
+            {
+                {
+                    // A null array passes the cast; a Color[] or other type throws
+                    // InvalidCastException.
+                    Mesh_Temp.colors32 = (Color32[])colors32In.Value;
+                    // The output holds the same mesh object, so later blocks see this change.
+                    MeshOut.Value = (Mesh)Mesh_Temp;
+                }
+                ActivateTrigger();
+            }
+        }
+    }
+}

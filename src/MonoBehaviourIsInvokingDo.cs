@@ -1,0 +1,70 @@
+using Obvobex.Vizio.Runtime;
+using System;
+using UnityEngine;
+
+///////////////////////////////////////////
+// "MonoBehaviour" entries
+///////////////////////////////////////////
+
+//MonoBehaviour
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	/// <summary>
+	/// Generated from method: "IsInvoking" defined in type:"MonoBehaviour" found in assembly: "UnityEngine"
+	/// MonoBehaviour.IsInvoking()
+	/// 
+	/// Input parameters:
+	///  - MonoBehaviour Instance (MonoBehaviour)
+	///  - methodName (String)
+	/// 
+	/// Output parameters:
+	///  - methodName (String)
+	///  - result (Boolean)
+	/// </summary>
+	[VisualLogicBlock("IsInvoking", "UnityEngine/MonoBehaviour", ParentName = "MonoBehaviour Do")]
+	[VisualLogicBlockDescription("MonoBehaviour.IsInvoking()\r\n\r\nInput parameters:\r\n - MonoBehaviour Instance (MonoBehaviour)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n - result (Boolean)\r\n")]
+	public class MonoBehaviourIsInvokingDo : LogicBlock
+	{
+	   //Inputs
+		public Variable MonoBehaviourIn;
+
+		public Variable errorMessage;
+		
+		public Variable methodNameIn;
+
+	   //Outputs
+		
+		public Variable methodNameOut;
+		public Variable result;
+		
+        /// <summary>
+        /// The "TRUE" and "FALSE" outputs replace "Exit" and "Error", so there is no error path
+        /// here.
+        /// </summary>
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("TRUE");
+			RegisterOutputTrigger("FALSE");
+        }
+
+		[EntryTrigger]
+		public void In()
+		{
+			
+			// The direct cast throws on a non-MonoBehaviour value, and then neither trigger fires.
+			var _bexvn_578639_2_null =(MonoBehaviour) this.MonoBehaviourIn.Value;
+			
+			// The boolean is stored in result before branching, so downstream blocks can read it
+			// on either output.
+			this.result.Value = _bexvn_578639_2_null.IsInvoking((String)this.methodNameIn.Value);
+			
+			this.methodNameOut.Value = this.methodNameIn.Value;
+			// The plain ActivateTrigger call is used for the true case, and "FALSE" is named
+			// explicitly.
+			if((Boolean)this.result.Value)
+			{ ActivateTrigger();}
+			else{
+			ActivateTrigger("FALSE");}
+		}
+	}
+}

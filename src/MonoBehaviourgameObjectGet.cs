@@ -1,0 +1,62 @@
+using Obvobex.Vizio.Runtime;
+using System;
+using UnityEngine;
+
+///////////////////////////////////////////
+// MonoBehaviour
+///////////////////////////////////////////
+
+//gameObject
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return gameObject (GameObject) property of MonoBehaviour
+	/// </summary>
+	[VisualLogicBlock("gameObject", "UnityEngine/MonoBehaviour", ParentName = "[Inherited] MonoBehaviour Get")]
+    [VisualLogicBlockDescription("Return gameObject (GameObject) property of MonoBehaviour")]
+    [Obsolete]
+    public class MonoBehaviourgameObjectGet : LogicBlock
+    {
+        public Variable MonoBehaviourIn;
+        public Variable gameobjectOut;
+
+		public Variable errorMessage;	
+		
+		/// <summary>
+		/// Registers the two outputs this block can fire: "Exit" after a successful read, "Error"
+		/// when no MonoBehaviour is wired in.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			// Show is always true, so once the input is non-null the second branch always runs.
+			object _zr4rga_578671_2_0Tmp = true;
+			bool _zr4rga_578671_2_0Show = (bool)_zr4rga_578671_2_0Tmp;
+			// The "as" cast yields null for a missing value or one of another type, and both go to
+			// Error.
+			var _zr4rga_578671_2_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool _zr4rga_578671_2_0Enable = _zr4rga_578671_2_0In != null;
+			if (!_zr4rga_578671_2_0Enable)
+			{
+				this.errorMessage.Value = "MonoBehaviour is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (_zr4rga_578671_2_0Enable.Equals(_zr4rga_578671_2_0Show))
+            {
+				// Exit fires only after the output holds the current gameObject.
+				this.gameobjectOut.Value = _zr4rga_578671_2_0In.gameObject;
+			 	
+				ActivateTrigger();
+			}
+        }
+    }
+	
+	#region UnityEngineBlockErrors
+	#endregion UnityEngineBlockErrors
+}

@@ -1,0 +1,50 @@
+using Obvobex.Vizio.Runtime;
+using System;
+ using System.Xml.Serialization ;
+using UnityEngine;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+  [VisualLogicBlockAttribute("enabled", "UnityEngine/ParticleRenderer", ParentName = "[Inherited] ParticleRenderer Get"),
+VisualLogicBlockDescription("Return enabled (Boolean) property of ParticleRenderer")]
+  public  class ParticleRendererenabledGet: LogicBlock
+  {
+    [VisualVariable(VariableDirection.Input, "ParticleRenderer", DefaultTypeName = "UnityEngine/ParticleRenderer")]
+    public  Variable ParticleRendererIn;
+
+    [VisualVariable(VariableDirection.Output, "enabled", Hidden = false, DefaultTypeName = "System/Boolean")]
+    public  Variable enabledOut;
+    
+    [VisualVariable(VariableDirection.Output, "errorMessage", DefaultTypeName = "System/String")]
+    public Variable errorMessage;
+
+    public override void OnInitializeDefaultData ()
+    {
+      // On Error the output keeps its earlier value.
+      RegisterOutputTrigger ("Exit");
+      RegisterOutputTrigger ("Error");
+    }
+
+    [EntryTrigger]
+    public  void In ()
+    {
+      bool trigger = true;
+
+      // A missing or wrongly typed input yields null and takes the Error path.
+      ParticleRenderer thisComponent = ParticleRendererIn.Value as ParticleRenderer;
+      bool exists = thisComponent!=null;
+      if (!exists)
+      {
+        errorMessage.Value="ParticleRenderer is NULL";
+        ActivateTrigger ("Error"); 
+      }
+      else if (exists == trigger)
+      {
+        // The bool is boxed into the output before Exit fires.
+        enabledOut.Value = thisComponent.enabled;
+        ActivateTrigger ();
+      }
+    }
+  }
+
+}

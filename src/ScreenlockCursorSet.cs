@@ -1,0 +1,43 @@
+using System;
+using Obvobex.Vizio.Runtime;
+using Obvobex.Vizio.Runtime.Design;
+
+namespace Obvobex.Vizio.UnityEngineBlocks
+{  
+/// <summary>
+/// Sets Screen.lockCursor from the input port, then fires Exit and any custom triggers.
+/// </summary>
+[VisualLogicBlockDescription("Sets lockCursor (Boolean) property of Screen")]
+[VisualLogicBlock("lockCursor", "UnityEngine/Screen", 
+	ParentName = "Screen Set")]
+public class ScreenlockCursorSet : LogicBlock
+{
+	public Variable lockCursor = new Variable(typeof(System.Boolean));
+	
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("Exit");	
+	}
+	
+	/// Trigger for transition
+	[EntryTrigger()]
+	public void In()
+	{
+		// Default code
+		// Start tracing code block
+		// End tracing code block
+		
+		UnityEngine.Screen.lockCursor = (System.Boolean)lockCursor.Value;		
+		ActivateTrigger();
+		// Custom triggers fire after Exit on every run.
+		ActivateCustomTriggers();
+	}
+	
+	public override bool GetUseCustomTriggers()
+	{
+		// Returning true is what lets ActivateCustomTriggers take part here.
+		return true;
+	}
+	
+} // End main class 
+} // End namespace

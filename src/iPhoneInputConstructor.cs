@@ -1,0 +1,39 @@
+using System;
+using Obvobex.Vizio.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// iPhoneInput Constructor
+/// 
+/// Output parameters:
+///  - result (Instance of iPhoneInput)
+///  - errorMessage (String)
+/// </summary>
+namespace Obvobex.Vizio.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("iPhoneInput Constructor\r\n\r\nOutput parameters:\r\n - result (Instance of iPhoneInput)\r\n - errorMessage (String)\r\n")]
+    [VisualLogicBlock("Instance", "UnityEngine/iPhoneInput", ParentName = "iPhoneInput Create")]
+    public class iPhoneInputConstructor : LogicBlock
+    {
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            try {
+				// No instance is created. The Error trigger always fires, and result is never set.
+				ActivateTrigger("Error");
+            } catch {
+                // This message is set only if ActivateTrigger itself throws.
+                errorMessage.Value = "Object creation error!";
+                ActivateTrigger("Error");
+            }
+        }
+    }
+}
