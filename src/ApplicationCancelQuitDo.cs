@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Client;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 // Changing Application.CancelQuit (ApplicationCancelQuitDo: UnityEngine/Application)

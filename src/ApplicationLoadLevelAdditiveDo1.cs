@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Client;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 // Changing Application.LoadLevelAdditive (ApplicationLoadLevelAdditiveDo1: UnityEngine/Application)

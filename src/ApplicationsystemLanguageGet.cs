@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Client;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 // Accessing Application.systemLanguage (ApplicationsystemLanguageGet: UnityEngine/Application)

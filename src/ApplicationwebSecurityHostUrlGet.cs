@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Client;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 // Accessing Application.webSecurityHostUrl (ApplicationwebSecurityHostUrlGet: UnityEngine/Application)

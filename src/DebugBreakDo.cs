@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using UnityEngine;
-using Obvobex.Vizio.Common;
 using Obvobex.Vizio.Runtime;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using Obvobex.Vizio.Common;
 using Obvobex.Vizio.Runtime;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

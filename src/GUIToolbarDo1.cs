@@ -1,10 +1,6 @@
 using UnityEngine;
 using Obvobex.Vizio.UnityEngineBlocks;
 using Obvobex.Vizio.Runtime;
-using Obvobex.BehaviourEngine.Player;
-using Obvobex.BehaviourEngine.Blocks;
-using BlackboardCore;
-using VisualLogicCompiler;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.SocialPlatforms.GameCenter;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Common;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.SocialPlatforms.GameCenter;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Common;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Common;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

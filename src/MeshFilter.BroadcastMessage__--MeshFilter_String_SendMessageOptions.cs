@@ -1,9 +1,7 @@
 using System;
-using Obvobex.Vizio.Debug;
 using Obvobex.Vizio.Runtime;
 using UnityEngine;
 using Obvobex.Vizio;
-using Obvobex.Vizio.Runtime.Reflection;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

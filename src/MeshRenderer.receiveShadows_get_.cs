@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Vizio.Debug;
 using Obvobex.Vizio.Runtime;
 using UnityEngine;
 using Obvobex.Vizio;

@@ -1,4 +1,3 @@
-using Obvobex.Vizio.Debug;
 using Obvobex.Vizio.Runtime;
 using UnityEngine;
 using Obvobex.Vizio;

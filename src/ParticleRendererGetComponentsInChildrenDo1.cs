@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Obvobex.Vizio.UnityEngineWrappers;
 using Obvobex.Vizio.Runtime;
 
 namespace Obvobex.Vizio.UnityEngineBlocks

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Validation;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

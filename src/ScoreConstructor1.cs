@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Design;
 using UnityEngine.SocialPlatforms.Impl;
 using System;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Design;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

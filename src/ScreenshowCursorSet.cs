@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Design;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {  

@@ -1,5 +1,4 @@
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.PrimaryBlocks;
 
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.PrimaryBlocks;
 
 using UnityEngine;
 

@@ -1,8 +1,4 @@
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Data;
-using Obvobex.Vizio.Runtime.Dynamic;
-using Obvobex.Vizio.Runtime.Messaging;
-using Obvobex.Vizio.Runtime.Networking;
 using UnityEngine;
 
 namespace Obvobex.Vizio.UnityEngineBlocks

@@ -1,9 +1,5 @@
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Data;
-using Obvobex.Vizio.Runtime.Dynamic;
-using Obvobex.Vizio.Runtime.Messaging;
-using Obvobex.Vizio.Runtime.Networking;
 using UnityEngine;
 
 namespace Obvobex.Vizio.UnityEngineBlocks

@@ -1,5 +1,4 @@
 using System;
-using Obvobex.Vizio.CommonTypes;
 using Obvobex.Vizio.Runtime;
 using System.CodeDom;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using Obvobex.Vizio.CommonTypes;
 using Obvobex.Vizio.Runtime;
 using System.CodeDom;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Core;
 using Obvobex.Vizio.UnityEngineBlocks;
 
 namespace Obvobex.Vizio.UnityEngineBlocks

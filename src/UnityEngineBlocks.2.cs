@@ -986,6 +986,7 @@ Output parameters:
 
 	}
          
+#if false // ParticleSystememissionRateGet is built once, from ParticleSystem.cs
 	/// <summary>
 	/// Returns emissionRate (Single) property of ParticleSystem
     /// </summary>
@@ -1026,5 +1027,6 @@ Output parameters:
 		}		
 
 	}
+#endif
 
 }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Runtime.Delegates;
 
 namespace Obvobex.Vizio.UnityEngineBlocks
 {

@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Vizio.Runtime;
-using Obvobex.Vizio.Extensions;
 using Obvobex.Vizio.UnityEngineBlocks;
 using UnityEngine;
 
