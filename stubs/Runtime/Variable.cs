@@ -49,10 +49,10 @@ namespace Obvobex.Vizio.Runtime
             Name = name;
         }
 
-        public Variable(string name, bool isInput)
+        public Variable(string name, bool flag)
         {
             Name = name;
-            IsInput = isInput;
+            Flag = flag;
         }
 
         public Variable(PropertyReference reference)
@@ -66,13 +66,13 @@ namespace Obvobex.Vizio.Runtime
             Group = group;
         }
 
-        public Variable(string name, Type type, string group, bool isInput) : this(name, type, group)
+        public Variable(string name, Type type, string group, bool isOutput) : this(name, type, group)
         {
-            IsInput = isInput;
+            IsOutput = isOutput;
         }
 
-        public Variable(string name, Type type, string group, bool isInput, object defaultValue)
-            : this(name, type, group, isInput)
+        public Variable(string name, Type type, string group, bool isOutput, object defaultValue)
+            : this(name, type, group, isOutput)
         {
             value = defaultValue;
         }
@@ -81,7 +81,8 @@ namespace Obvobex.Vizio.Runtime
         public Type Type { get; private set; }
         public string TypeName { get; private set; }
         public string Group { get; private set; }
-        public bool IsInput { get; private set; }
+        public bool IsOutput { get; private set; }
+        public bool Flag { get; private set; }
         public PropertyReference Reference { get; private set; }
 
         /// <summary>Set by the runtime for a field marked [ParameterEvents]: every read calls it.</summary>
