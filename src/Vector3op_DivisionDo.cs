@@ -1,3 +1,4 @@
+using System;
 using Obvobex.Vizio.Runtime;
 using UnityEngine;
 
