@@ -75,11 +75,11 @@ namespace UnityEngine
         public ParticleSystem particleSystem { get { return owner.particleSystem; } }
         public ConstantForce constantForce { get { return owner.constantForce; } }
 
-        /// <summary>Destroying a component takes it off its GameObject.</summary>
+        /// <summary>Destroying a component takes it off its GameObject (a destroyed GameObject keeps its list).</summary>
         internal override void DestroyNow()
         {
             base.DestroyNow();
-            if (!ReferenceEquals(owner, null))
+            if (owner != null)
             {
                 owner.RemoveComponent(this);
             }

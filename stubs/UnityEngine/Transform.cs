@@ -23,6 +23,15 @@ namespace UnityEngine
             return copy;
         }
 
+        /// <summary>A Transform goes only with its GameObject: Unity refuses to destroy it alone.</summary>
+        internal override void DestroyNow()
+        {
+            if (gameObject == null)
+            {
+                base.DestroyNow();
+            }
+        }
+
         /// <summary>Moves this transform under another, keeping its local values.</summary>
         internal void SetParentInternal(Transform newParent)
         {
