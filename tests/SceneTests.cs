@@ -223,4 +223,29 @@ public class SceneTests
         Assert.Equal("SceneAssetNamed", name.nameOut.Value);
         Assert.Equal(new[] { "Exit" }, name.FiredTriggers);
     }
+
+    [Fact]
+    public void ResourcesBlocksFindLoadedObjectsAndLoadNothingFromDisk()
+    {
+        var asset = ScriptableObject.CreateInstance<SceneAsset>();
+        var inactive = new GameObject("SceneResourcesInactive", typeof(SceneProbe));
+        inactive.SetActive(false);
+
+        var all = LogicBlock.Create<ResourcesFindObjectsOfTypeAllDo>();
+        all.typeIn.Value = typeof(SceneAsset);
+        all.Fire();
+        Assert.Contains(asset, (object[])all.result.Value);
+        all.typeIn.Value = typeof(SceneProbe);
+        all.Fire();
+        Assert.Contains(inactive.GetComponent<SceneProbe>(), (object[])all.result.Value);
+        Assert.Equal(new[] { "Exit", "Exit" }, all.FiredTriggers);
+
+        var load = LogicBlock.Create<ResourcesLoadDo1>();
+        load.pathIn.Value = "Prefabs/SceneAsset";
+        load.systemTypeInstanceIn.Value = typeof(SceneAsset);
+        load.Fire();
+        Assert.Null(load.result.Value);
+        Assert.Equal(new[] { "Exit" }, load.FiredTriggers);
+        Object.Destroy(inactive);
+    }
 }
