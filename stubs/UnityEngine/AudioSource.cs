@@ -85,7 +85,11 @@ namespace UnityEngine
 
         public void GetSpectrumData(float[] samples, int channel, FFTWindow window)
         {
-            Array.Clear(samples, 0, samples.Length);
+            // Unity refuses an array whose length is not a power of two from 64 to 8192.
+            int n = samples.Length;
+            if (n < 64 || n > 8192 || (n & (n - 1)) != 0)
+                return;
+            Array.Clear(samples, 0, n);
         }
     }
 }
