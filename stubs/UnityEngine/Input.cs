@@ -1,0 +1,94 @@
+// Stand-in for the Unity engine: Input with no devices attached: no key, button or touch is down, axes read 0, sensors read rest.
+using System;
+
+namespace UnityEngine
+{
+    public enum DeviceOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, FaceUp = 5, FaceDown = 6 }
+
+    public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
+
+    public partial struct Touch
+    {
+        public int fingerId { get; private set; }
+        public Vector2 position { get; private set; }
+        public Vector2 deltaPosition { get; private set; }
+        public float deltaTime { get; private set; }
+        public int tapCount { get; private set; }
+        public TouchPhase phase { get; private set; }
+    }
+
+    public partial struct AccelerationEvent { }
+
+    public partial class Compass { }
+
+    public partial class LocationService { }
+
+    public partial class Input
+    {
+        private static readonly Gyroscope gyroscope = new Gyroscope();
+        private static readonly Compass theCompass = new Compass();
+        private static readonly LocationService locationService = new LocationService();
+
+        public static float GetAxis(string axisName) { return 0f; }
+        public static float GetAxisRaw(string axisName) { return 0f; }
+        public static bool GetButton(string buttonName) { return false; }
+        public static bool GetButtonDown(string buttonName) { return false; }
+        public static bool GetButtonUp(string buttonName) { return false; }
+        public static bool GetKey(string name) { return false; }
+        public static bool GetKey(KeyCode key) { return false; }
+        public static bool GetKeyDown(string name) { return false; }
+        public static bool GetKeyDown(KeyCode key) { return false; }
+        public static bool GetKeyUp(string name) { return false; }
+        public static bool GetKeyUp(KeyCode key) { return false; }
+        public static bool GetMouseButton(int button) { return false; }
+        public static bool GetMouseButtonDown(int button) { return false; }
+        public static bool GetMouseButtonUp(int button) { return false; }
+        public static bool anyKey { get { return false; } }
+        public static bool anyKeyDown { get { return false; } }
+        public static string inputString { get { return ""; } }
+        public static Vector3 mousePosition { get { return new Vector3(); } }
+        public static string[] GetJoystickNames() { return new string[0]; }
+        public static void ResetInputAxes() { }
+
+        public static int touchCount { get { return 0; } }
+        public static Touch[] touches { get { return new Touch[0]; } }
+        public static bool multiTouchEnabled { get; set; } = true;
+
+        public static Touch GetTouch(int index)
+        {
+            throw new ArgumentException("Index out of bounds.");
+        }
+
+        public static Vector3 acceleration { get { return new Vector3(); } }
+        public static int accelerationEventCount { get { return 0; } }
+        public static AccelerationEvent[] accelerationEvents { get { return new AccelerationEvent[0]; } }
+
+        public static AccelerationEvent GetAccelerationEvent(int index)
+        {
+            throw new ArgumentException("Index out of bounds.");
+        }
+
+        public static DeviceOrientation deviceOrientation { get { return DeviceOrientation.Unknown; } }
+        public static bool compensateSensors { get; set; } = true;
+        public static Gyroscope gyro { get { return gyroscope; } }
+        public static Compass compass { get { return theCompass; } }
+        public static LocationService location { get { return locationService; } }
+
+        // No input method editor is composing text.
+        public static IMECompositionMode imeCompositionMode { get; set; }
+        public static bool imeIsSelected { get { return false; } }
+        public static string compositionString { get { return ""; } }
+        public static Vector2 compositionCursorPos { get; set; }
+    }
+
+    public partial class Gyroscope
+    {
+        public bool enabled { get; set; }
+        public float updateInterval { get; set; }
+        public Vector3 rotationRate { get { return new Vector3(); } }
+        public Vector3 rotationRateUnbiased { get { return new Vector3(); } }
+        public Vector3 gravity { get { return new Vector3(); } }
+        public Vector3 userAcceleration { get { return new Vector3(); } }
+        public Quaternion attitude { get { return new Quaternion(); } }
+    }
+}
