@@ -160,6 +160,11 @@ public class AppDeviceTests
         axis.Fire();
         Assert.Equal(0f, axis.result.Value);
         Assert.Equal(new[] { "Exit" }, axis.FiredTriggers);
+
+        // An axis the Input Manager does not define throws, as in Unity, and Exit does not fire.
+        axis.axisNameIn.Value = "NoSuchAxis";
+        Assert.Throws<ArgumentException>(() => axis.Fire());
+        Assert.Single(axis.FiredTriggers);
     }
 
     [Fact]

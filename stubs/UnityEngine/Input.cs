@@ -29,11 +29,26 @@ namespace UnityEngine
         private static readonly Compass theCompass = new Compass();
         private static readonly LocationService locationService = new LocationService();
 
-        public static float GetAxis(string axisName) { return 0f; }
-        public static float GetAxisRaw(string axisName) { return 0f; }
-        public static bool GetButton(string buttonName) { return false; }
-        public static bool GetButtonDown(string buttonName) { return false; }
-        public static bool GetButtonUp(string buttonName) { return false; }
+        /// <summary>The virtual axes of Unity's default Input Manager.</summary>
+        private static readonly string[] axes =
+        {
+            "Horizontal", "Vertical", "Fire1", "Fire2", "Fire3", "Jump", "Mouse X", "Mouse Y", "Mouse ScrollWheel",
+            "Window Shake X", "Window Shake Y", "Submit", "Cancel"
+        };
+
+        private static void CheckAxis(string kind, string name)
+        {
+            if (Array.IndexOf(axes, name) < 0)
+            {
+                throw new ArgumentException("Input " + kind + " " + name + " is not setup.\n To change the input settings use: Edit -> Project Settings -> Input");
+            }
+        }
+
+        public static float GetAxis(string axisName) { CheckAxis("Axis", axisName); return 0f; }
+        public static float GetAxisRaw(string axisName) { CheckAxis("Axis", axisName); return 0f; }
+        public static bool GetButton(string buttonName) { CheckAxis("Button", buttonName); return false; }
+        public static bool GetButtonDown(string buttonName) { CheckAxis("Button", buttonName); return false; }
+        public static bool GetButtonUp(string buttonName) { CheckAxis("Button", buttonName); return false; }
         public static bool GetKey(string name) { return false; }
         public static bool GetKey(KeyCode key) { return false; }
         public static bool GetKeyDown(string name) { return false; }
