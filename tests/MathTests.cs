@@ -335,6 +335,8 @@ namespace UnityEngineBlocks.Tests
             Assert.Equal(3f, set.outTangent);
             Assert.Equal(2f, set.value);
             Assert.Equal(0, Run<KeyframetangentModeGet>(b => b.KeyframeIn.Value = k).tangentmodeOut.Value);
+            var moved = Run<KeyframetimeSet>(b => { b.KeyframeIn.Value = k; b.timeIn.Value = 4f; }).KeyframeOut.Value;
+            Assert.Equal(4f, Run<KeyframetimeGet>(b => b.KeyframeIn.Value = moved).timeOut.Value);
             var error = Run<KeyframeConstructor>(b => { b.timeIn.Value = "1"; b.valueIn.Value = 2f; });
             Assert.Equal(new[] { "Error" }, error.FiredTriggers);
         }
