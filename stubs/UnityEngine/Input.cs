@@ -61,7 +61,7 @@ namespace UnityEngine
         public static bool anyKey { get { return false; } }
         public static bool anyKeyDown { get { return false; } }
         public static string inputString { get { return ""; } }
-        public static Vector3 mousePosition { get { return new Vector3(); } }
+        public static Vector3 mousePosition { get { return Vector3.zero; } }
         public static string[] GetJoystickNames() { return new string[0]; }
         public static void ResetInputAxes() { }
 
@@ -74,7 +74,7 @@ namespace UnityEngine
             throw new ArgumentException("Index out of bounds.");
         }
 
-        public static Vector3 acceleration { get { return new Vector3(); } }
+        public static Vector3 acceleration { get { return Vector3.zero; } }
         public static int accelerationEventCount { get { return 0; } }
         public static AccelerationEvent[] accelerationEvents { get { return new AccelerationEvent[0]; } }
 
@@ -100,10 +100,10 @@ namespace UnityEngine
     {
         public bool enabled { get; set; }
         public float updateInterval { get; set; }
-        public Vector3 rotationRate { get { return new Vector3(); } }
-        public Vector3 rotationRateUnbiased { get { return new Vector3(); } }
-        public Vector3 gravity { get { return new Vector3(); } }
-        public Vector3 userAcceleration { get { return new Vector3(); } }
-        public Quaternion attitude { get { return new Quaternion(); } }
+        public Vector3 rotationRate { get { return Vector3.zero; } }
+        public Vector3 rotationRateUnbiased { get { return Vector3.zero; } }
+        public Vector3 gravity { get { return Vector3.zero; } }
+        public Vector3 userAcceleration { get { return Vector3.zero; } }
+        public Quaternion attitude { get { return Quaternion.identity; } }
     }
 }
