@@ -175,6 +175,16 @@ namespace UnityEngine
             return original.CloneObject();
         }
 
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            CheckNullArgument(original);
+            Object clone = original.CloneObject();
+            Transform t = clone is GameObject ? ((GameObject)clone).transform : ((Component)clone).transform;
+            t.position = position;
+            t.rotation = rotation;
+            return clone;
+        }
+
         internal static void CheckNullArgument(Object original)
         {
             if (IsNull(original))
