@@ -78,6 +78,8 @@ public class SceneErrorPathTests
     {
         var go = new GameObject("SceneMessages", typeof(SceneReceiver));
         var receiver = go.GetComponent<SceneReceiver>();
+        var errors = new System.Collections.Generic.List<string>();
+        Application.RegisterLogCallback((condition, stackTrace, type) => errors.Add(type + ": " + condition));
         var send = LogicBlock.Create<ComponentSendMessageDo3>();
         send.ComponentIn.Value = go.transform;
         send.methodNameIn.Value = "NoReceiver";
@@ -89,7 +91,9 @@ public class SceneErrorPathTests
         go.SetActive(false);
         send.Fire();
         Assert.Equal(new[] { "Exit", "Exit", "Exit" }, send.FiredTriggers);
+        Application.RegisterLogCallback(null);
         Assert.Equal(new[] { "OnPing" }, receiver.Calls);
+        Assert.Equal(new[] { "Error: SendMessage NoReceiver has no receiver!" }, errors);
         Object.Destroy(go);
     }
 

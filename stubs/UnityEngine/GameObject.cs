@@ -510,7 +510,7 @@ namespace UnityEngine
         {
             if (!received && options == SendMessageOptions.RequireReceiver)
             {
-                // Unity logs "SendMessage <name> has no receiver!" as an error here.
+                Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
         }
     }

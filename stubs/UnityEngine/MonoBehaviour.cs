@@ -93,7 +93,7 @@ namespace UnityEngine
         {
             if (GetType().GetMethod(methodName, AnyInstance, null, Type.EmptyTypes, null) == null)
             {
-                // Unity logs "Trying to Invoke method: <class>.<name> couldn't be called." and schedules nothing.
+                Debug.LogError("Trying to Invoke method: " + GetType().Name + "." + methodName + " couldn't be called.");
                 return;
             }
             invokes.Add(new PendingInvoke { MethodName = methodName, Time = time, RepeatRate = repeatRate });
@@ -159,7 +159,7 @@ namespace UnityEngine
                     return Start(methodName, (IEnumerator)Call(m, count == 0 ? null : new[] { value }));
                 }
             }
-            // Unity logs "Coroutine '<name>' couldn't be started!" and gives back null.
+            Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
             return null;
         }
 
@@ -175,6 +175,7 @@ namespace UnityEngine
 
         public static void print(object message)
         {
+            Debug.Log(message);
         }
     }
 

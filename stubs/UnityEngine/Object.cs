@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: Object keeps its name, flags and id, and reads as null once destroyed.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 
 namespace UnityEngine
 {
@@ -9,7 +8,6 @@ namespace UnityEngine
     {
         private static readonly object registryLock = new object();
         private static readonly List<WeakReference<Object>> loaded = new List<WeakReference<Object>>();
-        private static readonly Stopwatch clock = Stopwatch.StartNew();
         private static int nextInstanceID;
 
         private int instanceID;
@@ -43,12 +41,12 @@ namespace UnityEngine
             return instanceID;
         }
 
-        /// <summary>True until the object is destroyed (a timed Destroy takes effect once its delay has passed).</summary>
+        /// <summary>True until the object is destroyed (a timed Destroy takes effect once its delay of game time has passed).</summary>
         internal bool IsAlive
         {
             get
             {
-                if (!destroyed && destroyDue >= 0 && clock.Elapsed.TotalSeconds >= destroyDue)
+                if (!destroyed && destroyDue >= 0 && Time.time >= destroyDue)
                 {
                     DestroyNow();
                 }
@@ -124,7 +122,7 @@ namespace UnityEngine
             }
             else
             {
-                double due = clock.Elapsed.TotalSeconds + t;
+                double due = Time.time + t;
                 if (obj.destroyDue < 0 || due < obj.destroyDue)
                 {
                     obj.destroyDue = due;
