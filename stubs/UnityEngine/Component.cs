@@ -89,7 +89,7 @@ namespace UnityEngine
         internal override Object CloneObject()
         {
             GameObject copy = (GameObject)owner.CloneObject();
-            return copy.ComponentList()[owner.ComponentList().IndexOf(this)];
+            return copy.ComponentList()[owner.ComponentList().FindIndex(c => ReferenceEquals(c, this))];
         }
 
         /// <summary>A copy of this component for another GameObject.</summary>

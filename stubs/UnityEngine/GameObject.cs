@@ -53,7 +53,7 @@ namespace UnityEngine
 
         internal void RemoveComponent(Component component)
         {
-            components.Remove(component);
+            components.RemoveAll(c => ReferenceEquals(c, component));
         }
 
         internal override void DestroyNow()
@@ -71,7 +71,7 @@ namespace UnityEngine
             }
             lock (sceneLock)
             {
-                scene.Remove(this);
+                scene.RemoveAll(go => ReferenceEquals(go, this));
             }
         }
 

@@ -202,7 +202,7 @@ namespace UnityEngine
         {
             if (!ReferenceEquals(parentTransform, null))
             {
-                parentTransform.children.Remove(this);
+                parentTransform.children.RemoveAll(t => ReferenceEquals(t, this));
             }
             parentTransform = newParent;
             if (!ReferenceEquals(newParent, null))
