@@ -53,7 +53,7 @@ namespace UnityEngine
 
         internal void RemoveComponent(Component component)
         {
-            components.Remove(component);
+            components.RemoveAll(c => ReferenceEquals(c, component));
         }
 
         internal override void DestroyNow()
@@ -71,7 +71,7 @@ namespace UnityEngine
             }
             lock (sceneLock)
             {
-                scene.Remove(this);
+                scene.RemoveAll(go => ReferenceEquals(go, this));
             }
         }
 
@@ -510,7 +510,7 @@ namespace UnityEngine
         {
             if (!received && options == SendMessageOptions.RequireReceiver)
             {
-                // Unity logs "SendMessage <name> has no receiver!" as an error here.
+                Debug.LogError("SendMessage " + methodName + " has no receiver!");
             }
         }
     }
