@@ -4,10 +4,6 @@ using Obvobex.Vizio.UnityEngineBlocks;
 using UnityEngine;
 using Xunit;
 
-[CollectionDefinition("Gui", DisableParallelization = true)]
-public class GuiCollection { }
-
-[Collection("Gui")]
 public class GuiControlsTests : IDisposable
 {
     public void Dispose()
@@ -140,7 +136,7 @@ public class GuiControlsTests : IDisposable
         code.Fire();
 
         Assert.Equal(true, control.controlOut.Value);
-        Assert.Equal((KeyCode)'a', code.keycodeOut.Value);
+        Assert.Equal(KeyCode.A, code.keycodeOut.Value);
         Assert.Equal(new[] { "Exit" }, code.FiredTriggers);
     }
 

@@ -3,7 +3,6 @@ using Obvobex.Vizio.UnityEngineBlocks;
 using UnityEngine;
 using Xunit;
 
-[Collection("Gui")]
 public class GuiStylesTests
 {
     [Fact]
