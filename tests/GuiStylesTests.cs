@@ -127,6 +127,31 @@ public class GuiStylesTests
         Assert.Equal(new[] { "Exit" }, getInfo.FiredTriggers);
     }
 
+    [Fact]
+    public void GuiElementAndGuiLayerActAsTheirGameObjectsComponents()
+    {
+        var hud = new GameObject("hud");
+        var setEnabled = LogicBlock.Create<GUIElementenabledSet>();
+        setEnabled.GUIElementIn.Value = hud.AddComponent<GUITexture>();
+        setEnabled.enabledIn.Value = false;
+        setEnabled.Fire();
+        var getEnabled = LogicBlock.Create<GUIElementenabledGet>();
+        getEnabled.GUIElementIn.Value = setEnabled.GUIElementOut.Value;
+        getEnabled.Fire();
+        Assert.Equal(false, getEnabled.enabledOut.Value);
+
+        var setName = LogicBlock.Create<GUILayernameSet>();
+        setName.GUILayerIn.Value = hud.AddComponent<GUILayer>();
+        setName.nameIn.Value = "overlay";
+        setName.Fire();
+        var getName = LogicBlock.Create<GUILayernameGet>();
+        getName.GUILayerIn.Value = setName.GUILayerOut.Value;
+        getName.Fire();
+        Assert.Equal("overlay", getName.nameOut.Value);
+        Assert.Equal("overlay", hud.name);
+        Assert.Equal(new[] { "Exit" }, getName.FiredTriggers);
+    }
+
     [Theory]
     [InlineData(null)]
     [InlineData(42)]
@@ -167,6 +192,11 @@ public class GuiStylesTests
         texture.GUITextureIn.Value = input;
         texture.Fire();
         Assert.Equal("GUITexture is NULL", texture.errorMessage.Value);
+
+        var layer = LogicBlock.Create<GUILayernameGet>();
+        layer.GUILayerIn.Value = input;
+        layer.Fire();
+        Assert.Equal("GUILayer is NULL", layer.errorMessage.Value);
 
         var font = LogicBlock.Create<FontcharacterInfoGet>();
         font.FontIn.Value = input;
