@@ -73,6 +73,23 @@ public class ParticlesTests
         Assert.Equal(2, ps.particleCount);
     }
 
+    [Theory]
+    [InlineData(true, true)]
+    [InlineData(false, false)]
+    public void PlayWithChildrenReachesTheChildSystemsOnlyWhenAsked(bool withChildren, bool childPlays)
+    {
+        var parent = Make<ParticleSystem>();
+        var child = Make<ParticleSystem>();
+        child.transform.parent = parent.transform;
+        var play = LogicBlock.Create<ParticleSystemPlayDo1>();
+        play.ParticleSystemIn.Value = parent;
+        play.withChildrenIn.Value = withChildren;
+        play.Fire();
+        Assert.Equal(new[] { "Exit" }, play.FiredTriggers);
+        Assert.True(parent.isPlaying);
+        Assert.Equal(childPlays, child.isPlaying);
+    }
+
     [Fact]
     public void IsAliveTakesTrueWhileParticlesLiveAndFalseOnceCleared()
     {
