@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Obvobex.Vizio.Runtime;
 
 
-using System.ComponentModel;
 using UnityEngine;
 
 namespace Obvobex.Vizio.UnityEngineBlocks

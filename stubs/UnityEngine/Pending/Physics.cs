@@ -10,7 +10,6 @@ namespace UnityEngine
     public partial struct ContactPoint { }
     public partial class Collision { }
     public partial class ControllerColliderHit { }
-    public partial class SleepTimeout { }
     public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
     [System.Flags] public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
     public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic }
