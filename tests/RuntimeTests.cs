@@ -74,4 +74,26 @@ public class RuntimeTests
         Assert.Equal(new[] { "Exit", "Also" }, pow.FiredTriggers);
         Assert.Equal(new[] { "Exit" }, quiet.FiredTriggers);
     }
+
+    [Fact]
+    public void BetweenStackOffAndStackOnWhatAnExitStartsRunsInsideTheCall()
+    {
+        var group = LogicBlock.Create<GUIBeginGroupDo>();
+        var button = LogicBlock.Create<GUIButtonDo>();
+        group.Connect("Exit", button);
+        group.positionIn.Value = new Rect(100, 50, 200, 200);
+        button.positionIn.Value = new Rect(10, 10, 20, 20);
+        button.textIn.Value = "OK";
+        Event.current = new Event { type = EventType.MouseUp, mousePosition = new Vector2(115, 65) };
+        try
+        {
+            group.Fire();
+        }
+        finally
+        {
+            Event.current = null;
+        }
+        // The button ran while the group was open, so the click landed inside it.
+        Assert.Equal(new[] { "TRUE" }, button.FiredTriggers);
+    }
 }

@@ -56,13 +56,24 @@ namespace UnityEngine
         private static bool Clicked(Rect position)
         {
             Event evt = Event.current;
-            if (!s_Enabled || evt == null || evt.type != EventType.MouseUp || !position.Contains(evt.mousePosition))
+            if (!s_Enabled || evt == null || evt.type != EventType.MouseUp || !position.Contains(evt.mousePosition - GroupOrigin()))
             {
                 return false;
             }
             evt.Use();
             changed = true;
             return true;
+        }
+
+        // Inside a group, a control's position counts from the group's top-left corner.
+        private static Vector2 GroupOrigin()
+        {
+            Vector2 origin = Vector2.zero;
+            foreach (Rect group in s_Groups)
+            {
+                origin += new Vector2(group.x, group.y);
+            }
+            return origin;
         }
 
         private static string Clip(string text, int maxLength)
