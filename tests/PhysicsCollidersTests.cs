@@ -91,15 +91,17 @@ public class PhysicsCollidersTests
     }
 
     [Fact]
-    public void MeshColliderKeepsItsMesh()
+    public void MeshColliderBoundsComeFromItsMesh()
     {
         var collider = Add<MeshCollider>("Terrain");
-        var empty = LogicBlock.Create<MeshColliderboundsGet>();
-        empty.MeshColliderIn.Value = collider;
-        empty.Fire();
-        Assert.Equal(new Bounds(Vector3.zero, Vector3.zero), empty.boundsOut.Value);
+        var bounds = LogicBlock.Create<MeshColliderboundsGet>();
+        bounds.MeshColliderIn.Value = collider;
+        bounds.Fire();
+        Assert.Equal(new Bounds(Vector3.zero, Vector3.zero), bounds.boundsOut.Value);
 
         var mesh = new Mesh();
+        mesh.bounds = new Bounds(Vector3.zero, new Vector3(2f, 2f, 2f));
+        collider.transform.position = new Vector3(0f, 1f, 0f);
         var set = LogicBlock.Create<MeshCollidersharedMeshSet>();
         set.MeshColliderIn.Value = collider;
         set.sharedMeshIn.Value = mesh;
@@ -109,6 +111,8 @@ public class PhysicsCollidersTests
         get.Fire();
         Assert.Same(mesh, get.sharedmeshOut.Value);
         Assert.Equal(new[] { "Exit" }, get.FiredTriggers);
+        bounds.Fire();
+        Assert.Equal(new Bounds(new Vector3(0f, 1f, 0f), new Vector3(2f, 2f, 2f)), bounds.boundsOut.Value);
     }
 
     [Fact]
