@@ -41,8 +41,22 @@ namespace UnityEngine
         {
             for (int i = 0; i < count; i++)
             {
+                // The particles start at the emitter, their velocities in the space they are simulated in.
+                Transform t = transform;
                 Particle p = new Particle();
-                p.velocity = worldVelocity + localVelocity;
+                if (t == null)
+                {
+                    p.velocity = worldVelocity + localVelocity;
+                }
+                else if (useWorldSpace)
+                {
+                    p.position = t.position;
+                    p.velocity = worldVelocity + t.TransformDirection(localVelocity);
+                }
+                else
+                {
+                    p.velocity = t.InverseTransformDirection(worldVelocity) + localVelocity;
+                }
                 p.size = Random.Range(minSize, maxSize);
                 p.energy = Random.Range(minEnergy, maxEnergy);
                 p.startEnergy = p.energy;
