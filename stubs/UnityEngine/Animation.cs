@@ -25,7 +25,7 @@ namespace UnityEngine
             {
                 m_Clip = value;
                 if (value != null && !m_States.Exists(s => !s.isQueuedClone && s.clip == value))
-                    m_States.Add(new AnimationState(value, null/*TMPNAME*/));
+                    m_States.Add(new AnimationState(value, value.name));
             }
         }
         public bool playAutomatically { get; set; }
@@ -65,7 +65,7 @@ namespace UnityEngine
             if (clip == null)
                 return;
             AnimationClip range = new AnimationClip();
-            //TMPNAME range.name = newName;
+            range.name = newName;
             AddState(range, newName);
         }
 

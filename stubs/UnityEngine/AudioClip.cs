@@ -46,7 +46,7 @@ namespace UnityEngine
             if (frequency <= 0)
                 throw new ArgumentException("Frequency in created clip must be greater than 0");
             AudioClip clip = new AudioClip();
-            //TMPNAME clip.name = name;
+            clip.name = name;
             clip.samples = lengthSamples;
             clip.channels = channels;
             clip.frequency = frequency;
