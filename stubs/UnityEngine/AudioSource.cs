@@ -15,7 +15,15 @@ namespace UnityEngine
         }
 
         public AudioClip clip { get; set; }
-        public float volume { get; set; }
+        private float m_Volume;
+
+        // Unity keeps the volume from 0 to 1.
+        public float volume
+        {
+            get { return m_Volume; }
+            set { m_Volume = Mathf.Clamp01(value); }
+        }
+
         public float pitch { get; set; }
         public bool loop { get; set; }
         public bool playOnAwake { get; set; }
@@ -31,12 +39,17 @@ namespace UnityEngine
         // The playback position in samples of the clip, or 0 without a clip.
         public int timeSamples
         {
-            get { return clip != null ? (int)(m_Time * clip.frequency) : 0; }
-            set { m_Time = clip != null ? (float)value / clip.frequency : 0f; }
+            get { return clip != null && clip.frequency > 0 ? (int)(m_Time * clip.frequency) : 0; }
+            set { m_Time = clip != null && clip.frequency > 0 ? (float)value / clip.frequency : 0f; }
         }
 
         public void Play()
         {
+            if (!enabled || (gameObject != null && !gameObject.activeInHierarchy))
+            {
+                Debug.LogWarning("Can not play a disabled audio source");
+                return;
+            }
             isPlaying = clip != null;
         }
 
@@ -64,8 +77,17 @@ namespace UnityEngine
 
         public void PlayOneShot(AudioClip clip, float volumeScale)
         {
-            if (clip != null)
-                isPlaying = true;
+            if (clip == null)
+            {
+                Debug.LogWarning("PlayOneShot was called with a null AudioClip.");
+                return;
+            }
+            if (!enabled || (gameObject != null && !gameObject.activeInHierarchy))
+            {
+                Debug.LogWarning("Can not play a disabled audio source");
+                return;
+            }
+            isPlaying = true;
         }
 
         public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
@@ -73,8 +95,16 @@ namespace UnityEngine
             PlayClipAtPoint(clip, position, 1f);
         }
 
+        // As Unity does: a new object at the point plays the clip and is destroyed when it ends.
         public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
         {
+            GameObject gameObject = new GameObject("One shot audio");
+            gameObject.transform.position = position;
+            AudioSource source = (AudioSource)gameObject.AddComponent(typeof(AudioSource));
+            source.clip = clip;
+            source.volume = volume;
+            source.Play();
+            Destroy(gameObject, clip.length * (Time.timeScale < 0.01f ? 0.01f : Time.timeScale));
         }
 
         // No sound is mixed, so the output and its spectrum are silence.
