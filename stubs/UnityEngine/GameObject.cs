@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: GameObject holds its components and sits in the scene until destroyed.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -193,37 +192,7 @@ namespace UnityEngine
 
         public Component AddComponent(string className)
         {
-            return AddComponent(FindComponentType(className));
-        }
-
-        /// <summary>The component class of that name, looked up in the engine and the loaded assemblies.</summary>
-        private static Type FindComponentType(string className)
-        {
-            Type type = typeof(GameObject).Assembly.GetType("UnityEngine." + className);
-            if (type != null)
-            {
-                return type;
-            }
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type[] types;
-                try
-                {
-                    types = assembly.GetTypes();
-                }
-                catch (ReflectionTypeLoadException e)
-                {
-                    types = e.Types;
-                }
-                foreach (Type t in types)
-                {
-                    if (t != null && (t.Name == className || t.FullName == className) && typeof(Component).IsAssignableFrom(t))
-                    {
-                        return t;
-                    }
-                }
-            }
-            return null;
+            return AddComponent(FindClass(className, typeof(Component)));
         }
 
         public Component GetComponent(Type type)

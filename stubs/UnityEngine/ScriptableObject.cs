@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine: ScriptableObject instances are made by type or class name.
 using System;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -23,26 +22,7 @@ namespace UnityEngine
         /// <summary>By class name; Unity gives back null when no such class exists.</summary>
         public static ScriptableObject CreateInstance(string className)
         {
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type[] types;
-                try
-                {
-                    types = assembly.GetTypes();
-                }
-                catch (ReflectionTypeLoadException e)
-                {
-                    types = e.Types;
-                }
-                foreach (Type t in types)
-                {
-                    if (t != null && t.Name == className && typeof(ScriptableObject).IsAssignableFrom(t) && !t.IsAbstract)
-                    {
-                        return CreateInstance(t);
-                    }
-                }
-            }
-            return null;
+            return CreateInstance(FindClass(className, typeof(ScriptableObject)));
         }
     }
 }
