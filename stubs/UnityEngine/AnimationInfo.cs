@@ -3,17 +3,8 @@ namespace UnityEngine
 {
     public partial struct AnimationInfo
     {
-        private AnimationClip m_Clip;
-        private float m_Weight;
+        public AnimationClip clip { get; private set; }
 
-        public AnimationClip clip
-        {
-            get { return m_Clip; }
-        }
-
-        public float weight
-        {
-            get { return m_Weight; }
-        }
+        public float weight { get; private set; }
     }
 }
