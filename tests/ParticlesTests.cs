@@ -192,14 +192,19 @@ public class ParticlesTests
     }
 
     [Fact]
-    public void ParticleSystemRendererFindsTheSystemItDraws()
+    public void ParticleSystemRendererKeepsItsRenderMode()
     {
-        var go = new GameObject("effect");
-        var system = go.AddComponent<ParticleSystem>();
-        var get = LogicBlock.Create<ParticleSystemRendererparticleSystemGet>();
-        get.ParticleSystemRendererIn.Value = go.AddComponent<ParticleSystemRenderer>();
+        var renderer = Make<ParticleSystemRenderer>();
+        var set = LogicBlock.Create<ParticleSystemRendererrenderModeSet>();
+        set.ParticleSystemRendererIn.Value = renderer;
+        set.renderModeIn.Value = ParticleSystemRenderMode.Mesh;
+        set.Fire();
+        Assert.Equal(new[] { "Exit" }, set.FiredTriggers);
+
+        var get = LogicBlock.Create<ParticleSystemRendererrenderModeGet>();
+        get.ParticleSystemRendererIn.Value = renderer;
         get.Fire();
-        Assert.Same(system, get.particlesystemOut.Value);
+        Assert.Equal(ParticleSystemRenderMode.Mesh, get.rendermodeOut.Value);
         Assert.Equal(new[] { "Exit" }, get.FiredTriggers);
     }
 
