@@ -11,6 +11,11 @@ namespace UnityEngine
         public Rect GetScreenRect() { return CalculateScreenRect(ScreenArea()); }
 
         public bool HitTest(Vector3 screenPosition) { return GetScreenRect().Contains(screenPosition); }
+
+        // A camera of the stand-in has no viewport rect of its own: its pixel rect is the whole screen.
+        public Rect GetScreenRect(Camera camera) { return CalculateScreenRect(ScreenArea()); }
+
+        public bool HitTest(Vector3 screenPosition, Camera camera) { return GetScreenRect(camera).Contains(screenPosition); }
     }
 
     public sealed partial class GUIText : GUIElement

@@ -22,6 +22,11 @@ namespace UnityEngine
             return planes;
         }
 
+        public static Plane[] CalculateFrustumPlanes(Camera camera)
+        {
+            return CalculateFrustumPlanes(camera.projectionMatrix * camera.worldToCameraMatrix);
+        }
+
         public static bool TestPlanesAABB(Plane[] planes, Bounds bounds)
         {
             Vector3 c = bounds.center, e = bounds.extents;
