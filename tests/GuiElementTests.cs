@@ -35,7 +35,30 @@ public class GuiElementTests
             Assert.Equal(false, hitText.result.Value);
             Assert.Equal(new[] { "FALSE" }, hitText.FiredTriggers);
 
-            // The panel covers (60, 25)-(160, 75) and stands before the full-screen texture behind it.
+            // The panel covers (60, 25)-(160, 75), on the screen as on a camera (which covers the screen).
+            var camera = layerObject.AddComponent<Camera>();
+            var textureRect = LogicBlock.Create<GUITextureGetScreenRectDo1>();
+            textureRect.GUITextureIn.Value = texture;
+            textureRect.Fire();
+            Assert.Equal(new Rect(60f, 25f, 100f, 50f), textureRect.result.Value);
+            var elementRect = LogicBlock.Create<GUIElementGetScreenRectDo>();
+            elementRect.GUIElementIn.Value = texture;
+            elementRect.cameraIn.Value = camera;
+            elementRect.Fire();
+            Assert.Equal(textureRect.result.Value, elementRect.result.Value);
+            var hit = LogicBlock.Create<GUIElementHitTestDo>();
+            hit.GUIElementIn.Value = texture;
+            hit.cameraIn.Value = camera;
+            hit.screenPositionIn.Value = new Vector3(159f, 74f, 0f);
+            hit.Fire();
+            Assert.Equal(new[] { "TRUE" }, hit.FiredTriggers);
+            var miss = LogicBlock.Create<GUITextureHitTestDo1>();
+            miss.GUITextureIn.Value = texture;
+            miss.screenPositionIn.Value = new Vector3(160f, 74f, 0f);
+            miss.Fire();
+            Assert.Equal(new[] { "FALSE" }, miss.FiredTriggers);
+
+            // The layer finds the panel, which stands before the full-screen texture behind it.
             var layer = LogicBlock.Create<GUILayerHitTestDo>();
             layer.GUILayerIn.Value = layerObject.AddComponent<GUILayer>();
             layer.screenPositionIn.Value = new Vector3(70f, 30f, 0f);

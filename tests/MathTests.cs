@@ -262,6 +262,44 @@ namespace UnityEngineBlocks.Tests
         }
 
         [Fact]
+        public void Rect_blocks()
+        {
+            var make = Run<RectConstructor>(b => { b.leftIn.Value = 10f; b.topIn.Value = 20f; b.widthIn.Value = 30f; b.heightIn.Value = 40f; });
+            Assert.Equal(new[] { "Exit" }, make.FiredTriggers);
+            Assert.Equal(new Vector2(25f, 40f), Run<RectcenterGet>(b => b.RectIn.Value = make.result.Value).centerOut.Value);
+            var moved = Run<RectxSet>(b => { b.RectIn.Value = make.result.Value; b.xIn.Value = 30f; }).RectOut.Value;
+            Assert.Equal(60f, Run<RectxMaxGet>(b => b.RectIn.Value = moved).xmaxOut.Value);
+            Assert.Equal(new Rect(30f, 0f, 30f, 60f), Run<RectyMinSet>(b => { b.RectIn.Value = moved; b.yMinIn.Value = 0f; }).RectOut.Value);
+            Assert.Equal(new Rect(1f, 2f, 2f, 2f), Run<RectMinMaxRectDo>(b => { b.leftIn.Value = 1f; b.topIn.Value = 2f; b.rightIn.Value = 3f; b.bottomIn.Value = 4f; }).result.Value);
+            Assert.Equal(new[] { "TRUE" }, Run<RectContainsDo>(b => { b.RectIn.Value = make.result.Value; b.pointIn.Value = new Vector2(10f, 59f); }).FiredTriggers);
+            Assert.Equal(new[] { "FALSE" }, Run<RectContainsDo1>(b => { b.RectIn.Value = make.result.Value; b.pointIn.Value = new Vector3(40f, 30f, 0f); }).FiredTriggers);
+            var error = Run<RectConstructor>(b => { b.leftIn.Value = 1.0; b.topIn.Value = 0f; b.widthIn.Value = 1f; b.heightIn.Value = 1f; });
+            Assert.Equal(new[] { "Error" }, error.FiredTriggers);
+            Assert.Equal("Object creation error!", error.errorMessage.Value);
+        }
+
+        [Fact]
+        public void GeometryUtility_blocks()
+        {
+            var camera = new GameObject("MathFrustumCamera").AddComponent<Camera>();
+            try
+            {
+                var planes = Run<GeometryUtilityCalculateFrustumPlanesDo>(b => b.cameraIn.Value = camera);
+                Assert.Equal(new[] { "Exit" }, planes.FiredTriggers);
+                Assert.Equal(6, ((Plane[])planes.result.Value).Length);
+                Assert.Equal(new[] { "TRUE" }, Run<GeometryUtilityTestPlanesAABBDo>(b => { b.planesIn.Value = planes.result.Value; b.boundsIn.Value = new Bounds(new Vector3(0f, 0f, 10f), Vector3.one); }).FiredTriggers);
+                Assert.Equal(new[] { "FALSE" }, Run<GeometryUtilityTestPlanesAABBDo>(b => { b.planesIn.Value = planes.result.Value; b.boundsIn.Value = new Bounds(new Vector3(0f, 0f, -10f), Vector3.one); }).FiredTriggers);
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(camera.gameObject);
+            }
+            var box = Run<GeometryUtilityCalculateFrustumPlanesDo1>(b => b.worldToProjectionMatrixIn.Value = Matrix4x4.Ortho(-1f, 1f, -1f, 1f, 0.1f, 10f)).result.Value;
+            Assert.Equal(new[] { "TRUE" }, Run<GeometryUtilityTestPlanesAABBDo>(b => { b.planesIn.Value = box; b.boundsIn.Value = new Bounds(new Vector3(0f, 0f, -5f), Vector3.one); }).FiredTriggers);
+            Assert.Equal(new[] { "FALSE" }, Run<GeometryUtilityTestPlanesAABBDo>(b => { b.planesIn.Value = box; b.boundsIn.Value = new Bounds(new Vector3(5f, 0f, -5f), Vector3.one); }).FiredTriggers);
+        }
+
+        [Fact]
         public void Plane_blocks()
         {
             var make = Run<PlaneConstructor>(b => { b.inNormalIn.Value = new Vector3(0f, 2f, 0f); b.inPointIn.Value = new Vector3(0f, 1f, 0f); });
