@@ -5,7 +5,6 @@ namespace UnityEngine.SocialPlatforms
 {
     public enum UserState { Online = 0, OnlineAndAway = 1, OnlineAndBusy = 2, Offline = 3, Playing = 4 }
     public enum TimeScope { Today = 0, Week = 1, AllTime = 2 }
-    public enum UserScope { Global = 0, FriendsOnly = 1 }
 
     public partial interface IUserProfile
     {
