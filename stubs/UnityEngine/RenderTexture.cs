@@ -21,6 +21,8 @@ namespace UnityEngine
         private RenderTextureReadWrite m_ReadWrite;
         private bool? m_IsPowerOfTwo;
         private bool m_Created;
+        private int m_Depth, m_VolumeDepth;
+        private bool m_UseMipMap, m_IsCubemap, m_IsVolume, m_RandomWrite;
 
         public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(width, height, depth, format, RenderTextureReadWrite.Default) { }
@@ -35,15 +37,16 @@ namespace UnityEngine
 
         public static RenderTexture active { get; set; }
 
-        public override int width { get { return m_Width; } set { m_Width = value; } }
-        public override int height { get { return m_Height; } set { m_Height = value; } }
-        public int depth { get; set; }
+        // As in Unity, the size, depth, format and layout flags of a texture already created stay as they are.
+        public override int width { get { return m_Width; } set { if (!m_Created) m_Width = value; } }
+        public override int height { get { return m_Height; } set { if (!m_Created) m_Height = value; } }
+        public int depth { get { return m_Depth; } set { if (!m_Created) m_Depth = value; } }
 
         // Default and DefaultHDR stand for the formats a desktop graphics device uses.
         public RenderTextureFormat format
         {
             get { return m_Format; }
-            set { m_Format = Resolve(value); }
+            set { if (!m_Created) m_Format = Resolve(value); }
         }
 
         private static RenderTextureFormat Resolve(RenderTextureFormat f)
@@ -51,11 +54,11 @@ namespace UnityEngine
             return f == RenderTextureFormat.Default ? RenderTextureFormat.ARGB32 : f == RenderTextureFormat.DefaultHDR ? RenderTextureFormat.ARGBHalf : f;
         }
 
-        public bool useMipMap { get; set; }
-        public bool isCubemap { get; set; }
-        public bool isVolume { get; set; }
-        public int volumeDepth { get; set; }
-        public bool enableRandomWrite { get; set; }
+        public bool useMipMap { get { return m_UseMipMap; } set { if (!m_Created) m_UseMipMap = value; } }
+        public bool isCubemap { get { return m_IsCubemap; } set { if (!m_Created) m_IsCubemap = value; } }
+        public bool isVolume { get { return m_IsVolume; } set { if (!m_Created) m_IsVolume = value; } }
+        public int volumeDepth { get { return m_VolumeDepth; } set { if (!m_Created) m_VolumeDepth = value; } }
+        public bool enableRandomWrite { get { return m_RandomWrite; } set { if (!m_Created) m_RandomWrite = value; } }
 
         public bool isPowerOfTwo
         {
