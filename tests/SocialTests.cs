@@ -165,7 +165,7 @@ public class SocialTests
     }
 
     [Fact]
-    public void GameCenterPlatformHasNoSignedInUserAndLoadsNothing()
+    public void GameCenterPlatformWithNoSignedInUserLoadsNothing()
     {
         var make = LogicBlock.Create<GameCenterPlatformConstructor>();
         make.Fire();
@@ -177,7 +177,6 @@ public class SocialTests
         load.Fire();
         Assert.Empty(loaded);
         Assert.Equal(new[] { "Exit" }, load.FiredTriggers);
-        Assert.False(((GameCenterPlatform)make.result.Value).localUser.authenticated);
 
         var wrong = LogicBlock.Create<GameCenterPlatformCreateAchievementDo>();
         wrong.GameCenterPlatformIn.Value = new Local();

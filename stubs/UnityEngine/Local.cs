@@ -5,7 +5,7 @@ using UnityEngine.SocialPlatforms.Impl;
 
 namespace UnityEngine.SocialPlatforms
 {
-    public partial class Local : ISocialPlatform
+    public partial class Local
     {
         private static LocalUser m_LocalUser;
         private static readonly List<Achievement> m_Achievements = new List<Achievement>();

@@ -58,23 +58,6 @@ namespace UnityEngine.SocialPlatforms
 
     public partial interface ILeaderboard { }
 
-    public partial interface ISocialPlatform
-    {
-        ILocalUser localUser { get; }
-        void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback);
-        void ReportProgress(string achievementID, double progress, Action<bool> callback);
-        void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback);
-        void LoadAchievements(Action<IAchievement[]> callback);
-        IAchievement CreateAchievement();
-        void ReportScore(long score, string board, Action<bool> callback);
-        void LoadScores(string leaderboardID, Action<IScore[]> callback);
-        ILeaderboard CreateLeaderboard();
-        void ShowAchievementsUI();
-        void ShowLeaderboardUI();
-        void Authenticate(ILocalUser user, Action<bool> callback);
-        void LoadFriends(ILocalUser user, Action<bool> callback);
-    }
-
     public partial struct Range
     {
         public int from;
@@ -90,9 +73,9 @@ namespace UnityEngine.SocialPlatforms
     /// <summary>The platform that scores and achievements report to: the Local one, as outside iOS.</summary>
     internal static class ActivePlatform
     {
-        private static ISocialPlatform instance;
+        private static Local instance;
 
-        internal static ISocialPlatform Instance
+        internal static Local Instance
         {
             get { return instance ?? (instance = new Local()); }
         }
