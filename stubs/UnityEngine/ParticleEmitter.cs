@@ -59,7 +59,6 @@ namespace UnityEngine
                 }
                 p.size = Random.Range(minSize, maxSize);
                 p.energy = Random.Range(minEnergy, maxEnergy);
-                p.startEnergy = p.energy;
                 p.rotation = rndRotation ? Random.Range(0f, 360f) : 0f;
                 p.angularVelocity = angularVelocity + Random.Range(-rndAngularVelocity, rndAngularVelocity);
                 p.color = Color.white;
@@ -79,7 +78,6 @@ namespace UnityEngine
             p.velocity = velocity;
             p.size = size;
             p.energy = energy;
-            p.startEnergy = energy;
             p.color = color;
             p.rotation = rotation;
             p.angularVelocity = angularVelocity;
