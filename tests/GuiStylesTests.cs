@@ -150,6 +150,7 @@ public class GuiStylesTests
         Assert.Equal("overlay", getName.nameOut.Value);
         Assert.Equal("overlay", hud.name);
         Assert.Equal(new[] { "Exit" }, getName.FiredTriggers);
+        Object.DestroyImmediate(hud);
     }
 
     [Theory]

@@ -55,8 +55,10 @@ namespace UnityEngine
 
         private static bool Clicked(Rect position)
         {
+            // The mouse is on the screen; GUI.matrix maps the GUI onto it.
             Event evt = Event.current;
-            if (!s_Enabled || evt == null || evt.type != EventType.MouseUp || !position.Contains(evt.mousePosition - GroupOrigin()))
+            if (!s_Enabled || evt == null || evt.type != EventType.MouseUp
+                || !position.Contains((Vector2)s_Matrix.inverse.MultiplyPoint3x4(evt.mousePosition) - GroupOrigin()))
             {
                 return false;
             }
@@ -65,13 +67,18 @@ namespace UnityEngine
             return true;
         }
 
-        // Inside a group, a control's position counts from the group's top-left corner.
+        // Inside a group, a control's position counts from the group's top-left corner; inside a
+        // scroll view, from the view's corner moved back by the scroll position.
         private static Vector2 GroupOrigin()
         {
             Vector2 origin = Vector2.zero;
             foreach (Rect group in s_Groups)
             {
                 origin += new Vector2(group.x, group.y);
+            }
+            foreach (Vector2 view in s_ScrollViews)
+            {
+                origin += view;
             }
             return origin;
         }
@@ -185,7 +192,7 @@ namespace UnityEngine
 
         public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
         {
-            s_ScrollViews.Push(scrollPosition);
+            s_ScrollViews.Push(new Vector2(position.x - scrollPosition.x - viewRect.x, position.y - scrollPosition.y - viewRect.y));
             return scrollPosition;
         }
 
