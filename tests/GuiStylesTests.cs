@@ -59,9 +59,17 @@ public class GuiStylesTests
         get.Fire();
 
         Assert.Same(style, get.buttonOut.Value);
-        Assert.Same(style, skin.FindStyle("Button"));
-        Assert.Null(skin.FindStyle("nothing"));
         Assert.Equal(new[] { "Exit" }, get.FiredTriggers);
+
+        var find = LogicBlock.Create<GUISkinFindStyleDo>();
+        find.GUISkinIn.Value = skin;
+        find.styleNameIn.Value = "Button";
+        find.Fire();
+        Assert.Same(style, find.result.Value);
+        find.styleNameIn.Value = "nothing";
+        find.Fire();
+        Assert.Null(find.result.Value);
+        Assert.Equal(new[] { "Exit", "Exit" }, find.FiredTriggers);
     }
 
     [Fact]
@@ -123,8 +131,15 @@ public class GuiStylesTests
         getInfo.Fire();
 
         Assert.Equal((int)'x', ((CharacterInfo[])getInfo.characterinfoOut.Value)[0].index);
-        Assert.True(font.HasCharacter('x'));
         Assert.Equal(new[] { "Exit" }, getInfo.FiredTriggers);
+
+        var has = LogicBlock.Create<FontHasCharacterDo>();
+        has.FontIn.Value = font;
+        has.cIn.Value = 'x';
+        has.Fire();
+        has.cIn.Value = 'y';
+        has.Fire();
+        Assert.Equal(new[] { "TRUE", "FALSE" }, has.FiredTriggers);
     }
 
     [Fact]
