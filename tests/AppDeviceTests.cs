@@ -155,6 +155,15 @@ public class AppDeviceTests
         Assert.Equal(false, key.result.Value);
         Assert.Equal(new[] { "FALSE" }, key.FiredTriggers);
 
+        // A key name outside the Input Manager's convention throws, so neither branch fires.
+        var named = LogicBlock.Create<InputGetKeyDo>();
+        named.nameIn.Value = "left shift";
+        named.Fire();
+        Assert.Equal(new[] { "FALSE" }, named.FiredTriggers);
+        named.nameIn.Value = "leftshift";
+        Assert.Throws<ArgumentException>(() => named.Fire());
+        Assert.Single(named.FiredTriggers);
+
         var axis = LogicBlock.Create<InputGetAxisDo>();
         axis.axisNameIn.Value = "Horizontal";
         axis.Fire();

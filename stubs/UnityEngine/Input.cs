@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine: Input with no devices attached: no key, button or touch is down, axes read 0, sensors read rest.
 using System;
+using System.Text.RegularExpressions;
 
 namespace UnityEngine
 {
@@ -49,11 +50,32 @@ namespace UnityEngine
         public static bool GetButton(string buttonName) { CheckAxis("Button", buttonName); return false; }
         public static bool GetButtonDown(string buttonName) { CheckAxis("Button", buttonName); return false; }
         public static bool GetButtonUp(string buttonName) { CheckAxis("Button", buttonName); return false; }
-        public static bool GetKey(string name) { return false; }
+        /// <summary>The key names of the Input Manager's convention that are not a letter, digit,
+        /// keypad digit, function key, mouse or joystick button.</summary>
+        private static readonly string[] keyNames =
+        {
+            "up", "down", "left", "right", "right shift", "left shift", "right ctrl", "left ctrl", "right alt", "left alt",
+            "right cmd", "left cmd", "backspace", "tab", "return", "escape", "space", "delete", "enter", "insert", "home",
+            "end", "page up", "page down", "[+]", "[-]", "[*]", "[/]", "[.]", "[equals]",
+            "`", "-", "=", "[", "]", "\\", ";", "'", ",", ".", "/"
+        };
+
+        private static readonly Regex keyPattern =
+            new Regex(@"^([a-z0-9]|\[[0-9]\]|f([1-9]|1[0-5])|mouse [0-6]|joystick( [1-4])? button ([0-9]|1[0-9]))$");
+
+        private static void CheckKey(string name)
+        {
+            if (name == null || (Array.IndexOf(keyNames, name) < 0 && !keyPattern.IsMatch(name)))
+            {
+                throw new ArgumentException("Input Key named: " + name + " is unknown");
+            }
+        }
+
+        public static bool GetKey(string name) { CheckKey(name); return false; }
         public static bool GetKey(KeyCode key) { return false; }
-        public static bool GetKeyDown(string name) { return false; }
+        public static bool GetKeyDown(string name) { CheckKey(name); return false; }
         public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyUp(string name) { return false; }
+        public static bool GetKeyUp(string name) { CheckKey(name); return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }
         public static bool GetMouseButton(int button) { return false; }
         public static bool GetMouseButtonDown(int button) { return false; }
