@@ -85,6 +85,30 @@ public class RenderingMeshTests
     }
 
     [Fact]
+    public void MeshRefusesDataThatDoesNotFitItsVertices()
+    {
+        var mesh = Quad();
+        var normals = LogicBlock.Create<MeshnormalsSet>();
+        normals.MeshIn.Value = mesh;
+        normals.normalsIn.Value = new[] { Vector3.up };
+        normals.Fire();
+        Assert.Equal(new[] { "Exit" }, normals.FiredTriggers);
+        Assert.Empty(mesh.normals);
+
+        var triangles = LogicBlock.Create<MeshtrianglesSet>();
+        triangles.MeshIn.Value = mesh;
+        triangles.trianglesIn.Value = new[] { 0, 1, 9 };
+        triangles.Fire();
+        Assert.Equal(new[] { 0, 2, 1, 2, 3, 1 }, mesh.triangles);
+
+        var vertices = LogicBlock.Create<MeshverticesSet>();
+        vertices.MeshIn.Value = mesh;
+        vertices.verticesIn.Value = new[] { Vector3.zero };
+        vertices.Fire();
+        Assert.Equal(4, mesh.vertexCount);
+    }
+
+    [Fact]
     public void MeshFilterAndMeshRendererGiveTheirObjectsMeshAndWorldBounds()
     {
         var go = new GameObject("RenderingMeshObject");

@@ -44,13 +44,33 @@ namespace UnityEngine
         public bool isReadable { get { return true; } }
         public int vertexCount { get { return m_Vertices.Length; } }
 
-        public Vector3[] vertices { get { return (Vector3[])m_Vertices.Clone(); } set { m_Vertices = Arr(value); } }
-        public Vector3[] normals { get { return (Vector3[])m_Normals.Clone(); } set { m_Normals = Arr(value); } }
-        public Vector4[] tangents { get { return (Vector4[])m_Tangents.Clone(); } set { m_Tangents = Arr(value); } }
-        public Vector2[] uv { get { return (Vector2[])m_Uv.Clone(); } set { m_Uv = Arr(value); } }
-        public Vector2[] uv2 { get { return (Vector2[])m_Uv2.Clone(); } set { m_Uv2 = Arr(value); } }
+        public Vector3[] vertices
+        {
+            get { return (Vector3[])m_Vertices.Clone(); }
+            set
+            {
+                int count = value != null ? value.Length : 0;
+                foreach (int[] indices in m_Indices)
+                {
+                    foreach (int index in indices)
+                    {
+                        if (index >= count)
+                        {
+                            Debug.LogError("Mesh.vertices is too small. The supplied vertex array has less vertices than are referenced by the triangles array.");
+                            return;
+                        }
+                    }
+                }
+                m_Vertices = Arr(value);
+            }
+        }
+
+        public Vector3[] normals { get { return (Vector3[])m_Normals.Clone(); } set { m_Normals = PerVertex(value, m_Normals, "normals"); } }
+        public Vector4[] tangents { get { return (Vector4[])m_Tangents.Clone(); } set { m_Tangents = PerVertex(value, m_Tangents, "tangents"); } }
+        public Vector2[] uv { get { return (Vector2[])m_Uv.Clone(); } set { m_Uv = PerVertex(value, m_Uv, "uv"); } }
+        public Vector2[] uv2 { get { return (Vector2[])m_Uv2.Clone(); } set { m_Uv2 = PerVertex(value, m_Uv2, "uv2"); } }
         public Vector2[] uv1 { get { return uv2; } set { uv2 = value; } }
-        public Color[] colors { get { return (Color[])m_Colors.Clone(); } set { m_Colors = Arr(value); } }
+        public Color[] colors { get { return (Color[])m_Colors.Clone(); } set { m_Colors = PerVertex(value, m_Colors, "colors"); } }
         public Color32[] colors32
         {
             get
@@ -71,6 +91,34 @@ namespace UnityEngine
         public Bounds bounds { get { return m_Bounds; } set { m_Bounds = value; } }
 
         private static T[] Arr<T>(T[] value) { return value != null ? (T[])value.Clone() : new T[0]; }
+
+        // Unity refuses a per-vertex array of another length than the vertices, and logs why.
+        private T[] PerVertex<T>(T[] value, T[] current, string name)
+        {
+            if (value != null && value.Length != 0 && value.Length != m_Vertices.Length)
+            {
+                Debug.LogError("Mesh." + name + " is out of bounds. The supplied array needs to be the same size as the Mesh.vertices array.");
+                return current;
+            }
+            return Arr(value);
+        }
+
+        // Unity refuses indices that reference vertices the mesh does not have, and logs why.
+        private bool InBounds(int[] indices)
+        {
+            if (indices != null)
+            {
+                foreach (int index in indices)
+                {
+                    if (index < 0 || index >= m_Vertices.Length)
+                    {
+                        Debug.LogError("Failed setting triangles. Some indices are referencing out of bounds vertices.");
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
 
         public int subMeshCount
         {
@@ -95,6 +143,7 @@ namespace UnityEngine
             }
             set
             {
+                if (!InBounds(value)) return;
                 m_Indices = new List<int[]> { Arr(value) };
                 m_Topologies = new List<MeshTopology> { MeshTopology.Triangles };
                 RecalculateBounds();
@@ -120,7 +169,7 @@ namespace UnityEngine
 
         public void SetIndices(int[] indices, MeshTopology topology, int submesh)
         {
-            if (submesh < 0 || submesh >= m_Indices.Count) return;
+            if (submesh < 0 || submesh >= m_Indices.Count || !InBounds(indices)) return;
             m_Indices[submesh] = Arr(indices);
             m_Topologies[submesh] = topology;
             RecalculateBounds();
