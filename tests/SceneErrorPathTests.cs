@@ -74,6 +74,23 @@ public class SceneErrorPathTests
     }
 
     [Fact]
+    public void UndefinedTagThrowsBeforeExit()
+    {
+        var go = new GameObject("SceneUndefinedTag");
+        var set = LogicBlock.Create<GameObjecttagSet>();
+        set.GameObjectIn.Value = go;
+        set.tagIn.Value = "Enemy";
+        Assert.Throws<UnityException>(() => set.Fire());
+        var find = LogicBlock.Create<GameObjectFindGameObjectsWithTagDo>();
+        find.tagIn.Value = "Enemy";
+        Assert.Throws<UnityException>(() => find.Fire());
+        Assert.Empty(set.FiredTriggers);
+        Assert.Empty(find.FiredTriggers);
+        Assert.Equal("Untagged", go.tag);
+        Object.Destroy(go);
+    }
+
+    [Fact]
     public void MessagesReachOnlyActiveReceiversAndNeverFail()
     {
         var go = new GameObject("SceneMessages", typeof(SceneReceiver));

@@ -12,7 +12,6 @@ namespace UnityEngine
         private List<Component> components = new List<Component>();
         private bool selfActive = true;
         private string objectTag = "Untagged";
-        internal bool dontDestroyOnLoad;
 
         public GameObject() : this("New Game Object") { }
 
@@ -111,10 +110,21 @@ namespace UnityEngine
             get { return (Transform)components[0]; }
         }
 
+        // Unity's built-in tags; the stand-in holds no project tag list.
+        private static readonly string[] definedTags = { "Untagged", "Respawn", "Finish", "EditorOnly", "MainCamera", "Player", "GameController" };
+
+        private static void CheckTag(string tag)
+        {
+            if (Array.IndexOf(definedTags, tag) < 0)
+            {
+                throw new UnityException("Tag: " + tag + " is not defined.");
+            }
+        }
+
         public string tag
         {
             get { return objectTag; }
-            set { objectTag = value; }
+            set { CheckTag(value); objectTag = value; }
         }
 
         public bool CompareTag(string tag)
@@ -381,6 +391,7 @@ namespace UnityEngine
 
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
+            CheckTag(tag);
             return AllInScene().FindAll(go => go.activeInHierarchy && go.objectTag == tag).ToArray();
         }
 

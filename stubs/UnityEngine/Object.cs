@@ -153,18 +153,9 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>No level is ever loaded over the scene here, so every object already stays.</summary>
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject go = target as GameObject;
-            Component component = target as Component;
-            if (go == null && component != null)
-            {
-                go = component.gameObject;
-            }
-            if (go != null)
-            {
-                go.transform.root.gameObject.dontDestroyOnLoad = true;
-            }
         }
 
         public static Object Instantiate(Object original)
