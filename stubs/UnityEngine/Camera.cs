@@ -9,15 +9,12 @@ namespace UnityEngine
 
     public partial class Camera : Behaviour
     {
-        private static readonly List<Camera> s_Cameras = new List<Camera>();
         private float[] m_LayerCullDistances = new float[32];
         private Matrix4x4? m_Projection;
         private Matrix4x4? m_WorldToCamera;
         private float? m_Aspect;
         private Shader m_ReplacementShader;
         private string m_ReplacementTag;
-
-        public Camera() { s_Cameras.Add(this); }
 
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
@@ -185,20 +182,29 @@ namespace UnityEngine
         public static Camera current { get; private set; }
         public static void SetupCurrent(Camera cur) { current = cur; }
 
-        private static bool Active(Camera c)
+        // The enabled cameras of the scene's active objects.
+        private static List<Camera> Enabled()
         {
-            return c != null && c.enabled && c.gameObject != null && c.gameObject.activeInHierarchy;
+            List<Camera> cameras = new List<Camera>();
+            foreach (Object o in FindObjectsOfType(typeof(Camera)))
+            {
+                if (((Camera)o).enabled)
+                {
+                    cameras.Add((Camera)o);
+                }
+            }
+            return cameras;
         }
 
         public static Camera[] allCameras
         {
-            get { return s_Cameras.FindAll(Active).ToArray(); }
+            get { return Enabled().ToArray(); }
         }
 
         // The first enabled camera tagged "MainCamera".
         public static Camera main
         {
-            get { return s_Cameras.Find(c => Active(c) && c.CompareTag("MainCamera")); }
+            get { return Enabled().Find(c => c.CompareTag("MainCamera")); }
         }
 
         public static Camera mainCamera { get { return main; } }
