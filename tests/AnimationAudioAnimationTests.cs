@@ -3,11 +3,12 @@ using Obvobex.Vizio.UnityEngineBlocks;
 using UnityEngine;
 using Xunit;
 
-public class AnimationAudioAnimationTests : System.IDisposable
+// Destroys the GameObjects a test makes when it ends.
+public abstract class AnimationAudioScene : System.IDisposable
 {
     private readonly System.Collections.Generic.List<GameObject> made = new System.Collections.Generic.List<GameObject>();
 
-    private GameObject Make(string name)
+    protected GameObject Make(string name)
     {
         var go = new GameObject(name);
         made.Add(go);
@@ -18,7 +19,10 @@ public class AnimationAudioAnimationTests : System.IDisposable
     {
         made.ForEach(go => Object.DestroyImmediate(go));
     }
+}
 
+public class AnimationAudioAnimationTests : AnimationAudioScene
+{
     private Animation WithClip(string name)
     {
         var animation = Make("animated").AddComponent<Animation>();

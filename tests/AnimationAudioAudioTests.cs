@@ -5,22 +5,8 @@ using UnityEngine;
 using Xunit;
 
 // AudioListener and AudioSettings keep static state, so their tests stay in this one class.
-public class AnimationAudioAudioTests : System.IDisposable
+public class AnimationAudioAudioTests : AnimationAudioScene
 {
-    private readonly System.Collections.Generic.List<GameObject> made = new System.Collections.Generic.List<GameObject>();
-
-    private GameObject Make(string name)
-    {
-        var go = new GameObject(name);
-        made.Add(go);
-        return go;
-    }
-
-    public void Dispose()
-    {
-        made.ForEach(go => Object.DestroyImmediate(go));
-    }
-
     [Fact]
     public void AudioSettingsKeepWhatIsSet()
     {
