@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public partial class GameObject : Object
     {
-        private static readonly object sceneLock = new object();
         private static readonly List<GameObject> scene = new List<GameObject>();
 
         private List<Component> components = new List<Component>();
@@ -19,10 +18,7 @@ namespace UnityEngine
         {
             this.name = name;
             AddComponentInternal(typeof(Transform));
-            lock (sceneLock)
-            {
-                scene.Add(this);
-            }
+            scene.Add(this);
         }
 
         public GameObject(string name, params Type[] components) : this(name)
@@ -36,12 +32,7 @@ namespace UnityEngine
         /// <summary>The GameObjects of the scene that are not destroyed, active or not.</summary>
         internal static List<GameObject> AllInScene()
         {
-            List<GameObject> all;
-            lock (sceneLock)
-            {
-                all = new List<GameObject>(scene);
-            }
-            return all.FindAll(go => go.IsAlive);
+            return scene.FindAll(go => go.IsAlive);
         }
 
         internal List<Component> ComponentList()
@@ -67,10 +58,7 @@ namespace UnityEngine
             {
                 c.DestroyNow();
             }
-            lock (sceneLock)
-            {
-                scene.RemoveAll(go => ReferenceEquals(go, this));
-            }
+            scene.RemoveAll(go => ReferenceEquals(go, this));
         }
 
         internal override Object CloneObject()
@@ -93,10 +81,7 @@ namespace UnityEngine
             {
                 child.gameObject.CloneTree(copy.transform);
             }
-            lock (sceneLock)
-            {
-                scene.Add(copy);
-            }
+            scene.Add(copy);
             return copy;
         }
 

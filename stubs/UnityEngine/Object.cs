@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public partial class Object
     {
-        private static readonly object registryLock = new object();
         private static readonly List<WeakReference<Object>> loaded = new List<WeakReference<Object>>();
         private static int nextInstanceID;
 
@@ -17,11 +16,13 @@ namespace UnityEngine
 
         public Object()
         {
-            lock (registryLock)
-            {
-                instanceID = --nextInstanceID;
-                loaded.Add(new WeakReference<Object>(this));
-            }
+            Register();
+        }
+
+        private void Register()
+        {
+            instanceID = --nextInstanceID;
+            loaded.Add(new WeakReference<Object>(this));
         }
 
         public string name
@@ -193,11 +194,7 @@ namespace UnityEngine
         internal Object CopyWithNewID()
         {
             Object clone = (Object)MemberwiseClone();
-            lock (registryLock)
-            {
-                clone.instanceID = --nextInstanceID;
-                loaded.Add(new WeakReference<Object>(clone));
-            }
+            clone.Register();
             clone.destroyed = false;
             clone.destroyDue = -1;
             return clone;
@@ -207,16 +204,13 @@ namespace UnityEngine
         internal static List<Object> AllLoaded()
         {
             List<Object> result = new List<Object>();
-            lock (registryLock)
+            loaded.RemoveAll(w => !w.TryGetTarget(out _));
+            foreach (WeakReference<Object> w in loaded)
             {
-                loaded.RemoveAll(w => !w.TryGetTarget(out _));
-                foreach (WeakReference<Object> w in loaded)
+                Object o;
+                if (w.TryGetTarget(out o))
                 {
-                    Object o;
-                    if (w.TryGetTarget(out o))
-                    {
-                        result.Add(o);
-                    }
+                    result.Add(o);
                 }
             }
             return result.FindAll(o => o.IsAlive);
