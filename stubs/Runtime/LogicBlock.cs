@@ -111,11 +111,7 @@ namespace Obvobex.Vizio.Runtime
             running++;
             try
             {
-                method.Invoke(this, null);
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
             }
             finally
             {

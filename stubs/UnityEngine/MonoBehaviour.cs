@@ -71,15 +71,7 @@ namespace UnityEngine
 
         private object Call(MethodInfo method, object[] args)
         {
-            try
-            {
-                return method.Invoke(this, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
+            return method.Invoke(this, BindingFlags.DoNotWrapExceptions, null, args, null);
         }
 
         // Invoke: without a frame loop the time never comes, so an invoke stays pending until cancelled.
