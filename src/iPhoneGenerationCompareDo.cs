@@ -5,6 +5,10 @@ using UnityEngine;
 /// <summary>
 /// Compare
 /// 
+/// Input parameters:
+///  - lhs (iPhoneGeneration)
+///  - rhs (iPhoneGeneration)
+/// 
 /// Output parameters:
 ///  - result (Boolean)
 /// </summary>
@@ -14,6 +18,8 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     [VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/iPhoneGeneration", ParentName = "iPhoneGeneration Do")]
     public class iPhoneGenerationCompareDo : LogicBlock
     {
+        public Variable lhs;
+        public Variable rhs;
         public Variable result;
 
         public override void OnInitializeDefaultData()
@@ -25,9 +31,16 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            // This block reads no inputs. It always reports false and fires only FALSE.
-            result.Value = false;
-			ActivateTrigger("FALSE");
+            result.Value = (int)lhs.Value == (int)rhs.Value;
+            if ((bool)result.Value)
+            {
+                // The unnamed trigger is taken as the TRUE path.
+                ActivateTrigger();
+            }
+            else
+            {
+                ActivateTrigger("FALSE");
+            }
         }
     }
 }

@@ -15,6 +15,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     [VisualLogicBlock("Instance", "UnityEngine/iPhoneInput", ParentName = "iPhoneInput Create")]
     public class iPhoneInputConstructor : LogicBlock
     {
+        public Variable result;
         public Variable errorMessage;
 
         public override void OnInitializeDefaultData()
@@ -27,10 +28,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         public void In()
         {
             try {
-				// No instance is created. The Error trigger always fires, and result is never set.
-				ActivateTrigger("Error");
+				result.Value = new UnityEngine.iPhoneInput();
+				ActivateTrigger();
             } catch {
-                // This message is set only if ActivateTrigger itself throws.
                 errorMessage.Value = "Object creation error!";
                 ActivateTrigger("Error");
             }

@@ -15,6 +15,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     [VisualLogicBlockDescription("iPhoneSettings Constructor\r\n\r\nOutput parameters:\r\n - result (Instance of iPhoneSettings)\r\n - errorMessage (String)\r\n")]
     public class iPhoneSettingsConstructor : LogicBlock
     {
+        public Variable result;
         public Variable errorMessage;
 
         public override void OnInitializeDefaultData()
@@ -27,10 +28,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         public void In()
         {
             try {
-				// No instance is produced. Every call fires Error, and Exit is never reached.
-				ActivateTrigger("Error");
+				result.Value = new UnityEngine.iPhoneSettings();
+				ActivateTrigger();
             } catch {
-                // This message is assigned only when ActivateTrigger throws inside the try.
                 errorMessage.Value = "Object creation error!";
                 ActivateTrigger("Error");
             }

@@ -237,14 +237,18 @@ public class AppDeviceTests
     }
 
     [Fact]
-    public void iPhoneSettingsAndiPhoneInputCreateNoInstance()
+    public void iPhoneSettingsAndiPhoneInputCreateANewInstanceEachFiring()
     {
         var settings = LogicBlock.Create<iPhoneSettingsConstructor>();
         settings.Fire();
-        Assert.Equal(new[] { "Error" }, settings.FiredTriggers);
+        var first = Assert.IsType<iPhoneSettings>(settings.result.Value);
+        settings.Fire();
+        Assert.NotSame(first, settings.result.Value);
+        Assert.Equal(new[] { "Exit", "Exit" }, settings.FiredTriggers);
         var input = LogicBlock.Create<iPhoneInputConstructor>();
         input.Fire();
-        Assert.Equal(new[] { "Error" }, input.FiredTriggers);
+        Assert.IsType<iPhoneInput>(input.result.Value);
+        Assert.Equal(new[] { "Exit" }, input.FiredTriggers);
     }
 
     [Fact]

@@ -21,6 +21,16 @@ public class EnumerationsTests
         other.Fire();
         Assert.Equal(false, other.result.Value);
         Assert.Equal(new[] { "FALSE" }, other.FiredTriggers);
+
+        var generation = LogicBlock.Create<iPhoneGenerationCompareDo>();
+        generation.lhs.Value = iPhoneGeneration.iPhone4;
+        generation.rhs.Value = iPhoneGeneration.iPhone4;
+        generation.Fire();
+        Assert.Equal(new[] { "TRUE" }, generation.FiredTriggers);
+        generation.rhs.Value = iPhoneGeneration.iPad1Gen;
+        generation.Fire();
+        Assert.Equal(false, generation.result.Value);
+        Assert.Equal("FALSE", generation.FiredTriggers[1]);
     }
 
     [Fact]

@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public partial class AudioSource : Behaviour
     {
-        private float m_Time;
+        private double m_Time;
 
         public AudioSource()
         {
@@ -32,15 +32,15 @@ namespace UnityEngine
 
         public float time
         {
-            get { return m_Time; }
+            get { return (float)m_Time; }
             set { m_Time = value; }
         }
 
         // The playback position in samples of the clip, or 0 without a clip.
         public int timeSamples
         {
-            get { return clip != null && clip.frequency > 0 ? (int)(m_Time * clip.frequency) : 0; }
-            set { m_Time = clip != null && clip.frequency > 0 ? (float)value / clip.frequency : 0f; }
+            get { return clip != null && clip.frequency > 0 ? (int)Math.Round(m_Time * clip.frequency) : 0; }
+            set { m_Time = clip != null && clip.frequency > 0 ? (double)value / clip.frequency : 0.0; }
         }
 
         public void Play()

@@ -139,8 +139,8 @@ namespace UnityEngine
         public void DrawCursor(Rect position, GUIContent content, int controlID, int Character) { }
         public void DrawWithTextSelection(Rect position, GUIContent content, int controlID, int firstSelectedCharacter, int lastSelectedCharacter) { }
 
-        // The measures below take the content's text and image as having no extent (no font is
-        // rasterised, no texture is loaded), so a size is the style's padding or its fixed size.
+        // The measures below take the content's text as having no extent (no font is rasterised), so a
+        // size is the content's image, if any, and the style's padding, or the style's fixed size.
 
         public Vector2 GetCursorPixelPosition(Rect position, GUIContent content, int cursorStringIndex)
         {
@@ -154,7 +154,8 @@ namespace UnityEngine
 
         public Vector2 CalcSize(GUIContent content)
         {
-            return CalcScreenSize(Vector2.zero);
+            Texture image = content != null ? content.image : null;
+            return CalcScreenSize(image != null ? new Vector2(image.width, image.height) : Vector2.zero);
         }
 
         public Vector2 CalcScreenSize(Vector2 contentSize)

@@ -57,6 +57,10 @@ namespace UnityEngine
                 {
                     p.velocity = t.InverseTransformDirection(worldVelocity) + localVelocity;
                 }
+                p.velocity += new Vector3(
+                    Random.Range(-rndVelocity.x, rndVelocity.x),
+                    Random.Range(-rndVelocity.y, rndVelocity.y),
+                    Random.Range(-rndVelocity.z, rndVelocity.z));
                 p.size = Random.Range(minSize, maxSize);
                 p.energy = Random.Range(minEnergy, maxEnergy);
                 p.rotation = rndRotation ? Random.Range(0f, 360f) : 0f;
