@@ -37,12 +37,19 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger] public void In()
 		{
-            // This is a direct cast, so a wrong-typed input throws here.
-            AudioListener tmpObj = (AudioListener)AudioListenerIn.Value;
+            // A missing or wrong-typed input becomes null here and takes the Error exit.
+            AudioListener tmpObj = AudioListenerIn.Value as AudioListener;
+			if (tmpObj == null)
+			{
+				errorMessage.Value = "AudioListener Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			result.Value = tmpObj.CompareTag((string)tagIn.Value);
 
