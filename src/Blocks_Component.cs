@@ -443,20 +443,26 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
 		/// <summary>
 		/// This block branches on the comparison rather than exiting, so it registers TRUE and
-		/// FALSE in place of Exit and Error.
+		/// FALSE in place of Exit, followed by Error.
 		/// </summary>
 		public override void OnInitializeDefaultData()
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// The direct cast means the component input must hold a live Component; nothing here
-			// routes a missing value to an error output.
-			Component ComponentInInstance = (Component) ComponentIn.Value;
+			// A missing, destroyed or non-Component input is routed to the Error output.
+			Component ComponentInInstance = ComponentIn.Value as Component;
+			if(ComponentInInstance == null)
+			{
+				errorMessage.Value = "Component Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The boxed bool is stored first and then read back so that the branch and the output
 			// can never disagree.
 			result.Value = ComponentInInstance.CompareTag( (string) tagIn.Value);
