@@ -67,17 +67,23 @@ Output parameters:
 
             public override void OnInitializeDefaultData()
             {
-// The outputs are TRUE and FALSE, not Exit and Error, so a miss is an ordinary outcome rather than
-// a failure.
-RegisterOutputTrigger("TRUE"); RegisterOutputTrigger("FALSE"); 
+// The outputs are TRUE and FALSE, not Exit, so a miss is an ordinary outcome rather than a failure;
+// Error reports a missing collider.
+RegisterOutputTrigger("TRUE"); RegisterOutputTrigger("FALSE"); RegisterOutputTrigger("Error"); 
             }
 
             [EntryTrigger]
             public void In()
             {
-                // A direct cast with no null check: an input of the wrong type throws
+                // A direct cast: an input of the wrong type throws
                 // InvalidCastException before any output is written.
                 var instance = (CapsuleCollider)(CapsuleColliderIn.Value);
+                if (instance == null)
+                {
+                    errorMessage.Value = "CapsuleCollider Instance is NULL";
+                    ActivateTrigger("Error");
+                    return;
+                }
  var local_rayIn_1 = (Ray)rayIn.Value;
  RaycastHit local_hitInfoOut_2; 
  // The distance must be a boxed float; a boxed double or int fails to unbox.
