@@ -363,10 +363,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
         public override void OnInitializeDefaultData()
         {
-            // Only TRUE and FALSE exits are registered for this block; the hit flag chooses
-            // between them.
+            // TRUE and FALSE exits are registered for this block, and the hit flag chooses
+            // between them; Error reports a missing collider.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTriggerAttribute]
@@ -374,7 +375,14 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             
             // extract single "instance of Collider" from a more general type
-			Collider ColliderParameter = (Collider)ColliderIn.Value;
+			Collider ColliderParameter = ColliderIn.Value as Collider;
+			
+			if (ColliderParameter == null)
+			{
+				errorMessage.Value = "Collider Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
             RaycastHit val_hitInfoOut;
             // Raycast fills hitInfo through an out parameter, so it goes to a local first and is
@@ -676,10 +684,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
         public override void OnInitializeDefaultData()
         {
-            // Only TRUE and FALSE exits are registered for this block; the compare result chooses
-            // between them.
+            // TRUE and FALSE exits are registered for this block, and the compare result chooses
+            // between them; Error reports a missing collider.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTriggerAttribute]
@@ -687,7 +696,14 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             
             // extract single "instance of Collider" from a more general type
-			Collider ColliderParameter = (Collider)ColliderIn.Value;
+			Collider ColliderParameter = ColliderIn.Value as Collider;
+			
+			if (ColliderParameter == null)
+			{
+				errorMessage.Value = "Collider Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
             // CompareTag receives the tag string exactly as given in the tag input.
             result.Value = ColliderParameter.CompareTag((String)tagIn.Value);
