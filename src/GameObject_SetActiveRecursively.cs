@@ -171,21 +171,28 @@ Output parameters:
         }
 
         /// <summary>
-        /// Only TRUE and FALSE are registered. No Error exit exists, and errorMessage is never
-        /// written in this block.
+        /// TRUE and FALSE are registered, plus Error, which is taken when the controller input is
+        /// missing and writes errorMessage.
         /// </summary>
         public override void OnInitializeDefaultData()
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void @In()
         {
-            // A direct cast, unlike the other blocks. An input of the wrong type throws
-            // InvalidCastException here instead of reaching a named exit.
-            CharacterController characterController = (CharacterController)CharacterControllerIn.Value;
+            // As in the other blocks, a wrong type, a missing value or a destroyed controller
+            // all end at Error.
+            CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+            if (characterController == null)
+            {
+                errorMessage.Value = "CharacterController Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             // execute the logic code
             result.Value = characterController.CompareTag((System.String)tagIn.Value);
