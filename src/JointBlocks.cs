@@ -868,20 +868,26 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         }
         public override void OnInitializeDefaultData()
         {
-            // The outputs are TRUE and FALSE instead of Exit and Error, so the graph branches on
-            // the tag test itself. The Boolean is also written to result for blocks that read it
-            // as data.
+            // The outputs are TRUE and FALSE instead of Exit, so the graph branches on the tag
+            // test itself, and Error reports a missing joint. The Boolean is also written to
+            // result for blocks that read it as data.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
        {
-            // This block takes no error route: the direct cast throws InvalidCastException when
-            // JointIn holds something other than a Joint, and it registers only TRUE and FALSE
-            // outputs.
+            // The direct cast throws InvalidCastException when JointIn holds something other than
+            // a Joint; a missing joint takes the Error route.
             Joint inst1 = (Joint)JointIn.Value;
+            if (inst1 == null)
+            {
+                errorMessage.Value = "Joint Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             result.Value = inst1.CompareTag((String)tagIn.Value);
             tagOut.Value = tagIn.Value;
             // result was assigned on the line above, so the unbox here always finds a Boolean.
