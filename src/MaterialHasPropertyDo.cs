@@ -35,14 +35,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTriggerAttribute]
         public void In()
         {
-            // Here the input is cast directly rather than with "as", so a non-Material value
-            // throws InvalidCastException.
-            Material materialIn = (Material)MaterialIn.Value;
+            // Here the input is cast with "as", so a non-Material value yields null.
+            Material materialIn = MaterialIn.Value as Material;
+            if (materialIn == null)
+            {
+                errorMessage.Value = "Material Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             // The boolean is stored before branching, so both branches can read result.
             result.Value = materialIn.HasProperty((string)propertyNameIn.Value);
