@@ -612,7 +612,7 @@ Output parameters:
 	};
 
 	/// <summary>
-	/// This block fires "TRUE" on a hit and "FALSE" otherwise, and has no error output.
+	/// This block fires "TRUE" on a hit and "FALSE" otherwise, and "Error" when the instance is missing.
 	/// </summary>
 	[VisualLogicBlockDescription(
 @"MeshCollider.Raycast()
@@ -647,18 +647,23 @@ Output parameters:
 		public override void OnInitializeDefaultData()
 		{
 			// Raycast branches on its result instead of reporting success, so it exposes "TRUE"
-			// and "FALSE" outputs in place of "Exit" and "Error".
+			// and "FALSE" outputs in place of "Exit", followed by "Error".
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// Unlike the other blocks here, the instance is cast directly rather than checked, so
-			// a null or non-MeshCollider input is not routed to an error trigger; this block
-			// registers no "Error" output at all.
-			var refer = (MeshCollider)MeshColliderIn.Value;
+			// As in the other blocks here, a null or non-MeshCollider input is routed to "Error".
+			var refer = MeshColliderIn.Value as MeshCollider;
+			if(refer == null)
+			{
+				errorMessage.Value = "MeshCollider Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			RaycastHit outparam__hitInfo;
 			
 			// The distance input is unboxed as Single, so the variable must hold a float; an int
