@@ -40,14 +40,21 @@ Output parameters:
       {
    RegisterOutputTrigger("TRUE");
    RegisterOutputTrigger("FALSE");
+   RegisterOutputTrigger("Error");
       }
 
       [EntryTrigger]
       public void In ()
       {
 		// A direct cast is used here rather than "as", so a wrong type throws rather than becoming
-		// null.
+		// null; a missing texture takes the Error trigger.
 		var Texture2DInstance = (UnityEngine.Texture2D)Texture2DIn.Value;
+		if (Texture2DInstance == null)
+		{
+		   errorMessage.Value = "Texture2D Instance is NULL";
+		   ActivateTrigger("Error");
+		   return;
+		}
 		result.Value = Texture2DInstance.LoadImage((byte[])dataIn.Value);
 	    dataOut.Value = dataIn.Value;
 		// result is read back from the Variable, so it holds the bool that LoadImage returned.
