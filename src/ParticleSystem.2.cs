@@ -22,8 +22,8 @@ Input parameters:
     {
 
       /// <summary>
-      /// Input slot for the target effect; every block except IsAlive checks it for null or a
-      /// destroyed object before use.
+      /// Input slot for the target effect; every block checks it for null or a destroyed object
+      /// before use.
       /// </summary>
       public Variable ParticleSystemIn; 
   
@@ -408,10 +408,11 @@ Output parameters:
 
       public override void OnInitializeDefaultData()
       {
-        // This block branches on the answer, so it registers TRUE and FALSE instead of Exit and
-        // Error; "FALSE" must match the name fired below.
+        // This block branches on the answer, so it registers TRUE and FALSE instead of Exit;
+        // "FALSE" must match the name fired below.
         this.RegisterOutputTrigger("TRUE");
         this.RegisterOutputTrigger("FALSE");
+        this.RegisterOutputTrigger("Error");
       }
 
       [EntryTrigger]
@@ -421,8 +422,8 @@ Output parameters:
         
         
 
-        // Unlike the other blocks, this one has no null branch and no Error trigger to report one.
         _ParticleSystemIn = (UnityEngine.ParticleSystem)this.ParticleSystemIn.Value;
+        if ((UnityEngine.Object)_ParticleSystemIn==(UnityEngine.Object)null) { this.errorMessage.Value="ParticleSystem Instance is NULL"; this.ActivateTrigger("Error");            return;            }
         // The answer is stored in result first, and the branch below reads it back from there, so
         // result and the fired trigger always agree.
         this.result.Value = _ParticleSystemIn.IsAlive();
@@ -468,6 +469,7 @@ Output parameters:
       {
         this.RegisterOutputTrigger("TRUE");
         this.RegisterOutputTrigger("FALSE");
+        this.RegisterOutputTrigger("Error");
       }
 
       [EntryTrigger]
@@ -478,6 +480,7 @@ Output parameters:
         
 
         _ParticleSystemIn = (UnityEngine.ParticleSystem)this.ParticleSystemIn.Value;
+        if ((UnityEngine.Object)_ParticleSystemIn==(UnityEngine.Object)null) { this.errorMessage.Value="ParticleSystem Instance is NULL"; this.ActivateTrigger("Error");            return;            }
         // withChildrenIn must hold a boxed Boolean for this unboxing cast to succeed.
         this.result.Value = _ParticleSystemIn.IsAlive((Boolean)this.withChildrenIn.Value);
         // The pass-through is written before branching, so it is set on both the TRUE and FALSE
