@@ -535,9 +535,14 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			// The value is cast directly. A wrong type throws InvalidCastException here, and there
-			// is no Error route in this block.
-			SphereCollider	SphereColliderInValue = (SphereCollider) SphereColliderIn.Value;
+			// A null, destroyed or wrong-typed value takes the Error route instead of throwing.
+			SphereCollider	SphereColliderInValue = (SphereColliderIn.Value as SphereCollider);
+			if (SphereColliderInValue == null)
+			{
+				errorMessage.Value = "SphereCollider Instance is NULL" ;
+				ActivateTrigger("Error");
+				return;
+			}
 			// Raycast always assigns the out parameter, but its fields describe a hit only when
 			// the call returns true.
 			RaycastHit		hitInfoLocal;
@@ -578,10 +583,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     
 		public override void OnInitializeDefaultData ()
 		{
-			// This block registers TRUE and FALSE, not Exit and Error, so it branches on the
+			// This block registers TRUE and FALSE, not Exit, so it branches on the
 			// raycast outcome.
 			RegisterOutputTrigger("TRUE"); 
 			RegisterOutputTrigger("FALSE"); 
+			RegisterOutputTrigger("Error"); 
 		}
     }
 	
