@@ -40,13 +40,20 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}	
 	
 		[EntryTrigger]
 		public void In()
 		{
-			// This is a direct cast with no null test, unlike the blocks that use "as".
-			UnityEngine.RenderTexture ic = (UnityEngine.RenderTexture)RenderTextureIn.Value;
+			// The instance is read with "as" and tested for null before use.
+			UnityEngine.RenderTexture ic = RenderTextureIn.Value as UnityEngine.RenderTexture;
+			if (ic == null)
+			{
+				errorMessage.Value = "RenderTexture Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The bool is stored before branching, so it is available on either output.
 			result.Value = ic.IsCreated();
 			if ((bool)result.Value)
