@@ -32,19 +32,25 @@ Output parameters:
 
 		public override void OnInitializeDefaultData()
 		{
-			// Only TRUE and FALSE are registered, so the unnamed trigger below is relied on to
-			// take the TRUE branch.
+			// TRUE is registered first, so the unnamed trigger below is relied on to take the TRUE
+			// branch.
 			RegisterOutputTrigger( "TRUE" );
 			RegisterOutputTrigger( "FALSE" );
+			RegisterOutputTrigger( "Error" );
 		}
 
 
 		[EntryTrigger]
 		public void In()
 		{
-            // Unlike the other blocks there is no null check or Error path; a cast or call failure
-            // throws instead.
-            Transform _Transform = (Transform)TransformIn.Value; 
+            // A missing or mistyped Transform Instance takes the Error path.
+            Transform _Transform = TransformIn.Value as Transform; 
+			if ( _Transform == null )
+			{
+				errorMessage.Value = "Transform Instance is NULL";
+				ActivateTrigger( "Error" );
+				return;
+			}
 
 			result.Value =
 			_Transform.IsChildOf(
