@@ -314,9 +314,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			{
 			case false:
 				{
-					// The direct (bool) cast throws on a null input before the "?? default"
-					// fallback can apply, so that fallback never supplies false.
-					currentFloatValue.enabled = (bool)enabledIn.Value as System.Boolean? ?? default(System.Boolean);
+					// The "as" cast turns a null or non-boolean input into null, so the "?? default"
+					// fallback supplies false.
+					currentFloatValue.enabled = enabledIn.Value as System.Boolean? ?? default(System.Boolean);
 					// The output is assigned only after the property write, so a throwing write
 					// leaves it unchanged.
 					GyroscopeOut.Value = currentFloatValue;
@@ -411,9 +411,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			{
 			case false:
 				{
-					// As in the enabled setter, the (float) unboxing throws for a null or
-					// non-float value, for example a boxed double.
-					currentFloatValue.updateInterval = (float)updateIntervalIn.Value as System.Single? ?? default(System.Single);
+					// As in the enabled setter, the "as" cast turns a null or non-float value,
+					// for example a boxed double, into null, so the fallback supplies zero.
+					currentFloatValue.updateInterval = updateIntervalIn.Value as System.Single? ?? default(System.Single);
 					GyroscopeOut.Value = currentFloatValue;
 					ActivateTrigger();
 					break;
