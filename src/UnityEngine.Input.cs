@@ -55,9 +55,8 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			// A null input makes the (bool) cast throw before the fallback, so the setting is left
-			// unchanged.
-			UnityEngine.Input.compensateSensors = (bool)compensateSensors.Value as System.Boolean? ?? default(System.Boolean);
+			// A null input falls back to the default value.
+			UnityEngine.Input.compensateSensors = compensateSensors.Value as System.Boolean? ?? default(System.Boolean);
             ActivateTrigger();
             ActivateCustomTriggers();
         }
