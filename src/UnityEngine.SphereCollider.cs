@@ -79,7 +79,7 @@ public class SphereColliderGetComponentsDo : LogicBlock
 
 
 /// <summary>
-/// Branching block: it routes to one of two triggers instead of Exit/Error, and the Boolean stays
+/// Branching block: it routes to one of two triggers instead of Exit, and the Boolean stays
 /// readable on "result".
 /// </summary>
 [VisualLogicBlockDescriptionAttribute("SphereCollider.CompareTag()\r\n\r\nInput parameters:\r\n - SphereCollider Instance (SphereCollider)\r\n - tag (String)\r\n\r\nOutput parameters:\r\n - tag (String)\r\n - result (Boolean)\r\n")]
@@ -100,18 +100,25 @@ public class SphereColliderCompareTagDo : LogicBlock
 	
 	public override void OnInitializeDefaultData()
 	{
-		// These names stand in for the usual Exit/Error pair, so the graph sees two success
+		// These names stand in for the usual Exit trigger, so the graph sees two success
 		// branches.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 	
 	[EntryTrigger]
 	public void In()
 	{
-	// Direct cast, unlike the other blocks. A value that is not a SphereCollider throws
-	// InvalidCastException here.
-	SphereCollider targetInstance = (SphereCollider)SphereColliderIn.Value;
+	// "as" cast, as in the other blocks, so a missing, destroyed or wrongly typed value ends on
+	// the "Error" path.
+	SphereCollider targetInstance = SphereColliderIn.Value as SphereCollider;
+		if (targetInstance == null)
+		{
+			errorMessage.Value = "SphereCollider Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		
 		// Compared against the GameObject's tag. The String cast lets a null tag value through
 		// unchanged.
