@@ -92,18 +92,24 @@ Output parameters:
 
         public override void OnInitializeDefaultData()
         {
-            // Only TRUE and FALSE are registered; In() fires the default trigger for a true result
+            // TRUE is registered first; In() fires the default trigger for a true result
             // and "FALSE" for a false one, so the default trigger has to correspond to TRUE.
             base.RegisterOutputTrigger("TRUE");
             base.RegisterOutputTrigger("FALSE");
+            base.RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
         {
-            // A hard cast rather than "as": a missing or wrong-typed instance throws here instead
-            // of going to an Error output, and this block registers no Error trigger.
-            ConstantForce constantForce = (ConstantForce)ConstantForceIn.Value;
+            // "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+            ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
+            if (constantForce == null)
+            {
+                errorMessage.Value = "ConstantForce Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             result.Value = constantForce.CompareTag(((String)tagIn.Value));
             tagOut.Value = tagIn.Value;
             // The result is read back from the output variable and unboxed, so result must hold a
