@@ -94,19 +94,25 @@ Output parameters:
 		public Variable result;
 
         /// <summary>
-        /// This block registers TRUE and FALSE instead of Exit and Error, so it reports through
-        /// those two outputs only.
+        /// This block registers TRUE and FALSE instead of Exit, and Error for a missing material.
         /// </summary>
         public override void OnInitializeDefaultData()
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
 		{
-			Material instance = (Material)MaterialIn.Value;
+			Material instance = MaterialIn.Value as Material;
+			if (instance == null)
+			{
+				errorMessage.Value = "Material Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			int pass = (int)passIn.Value;
 
 			// SetPass's Boolean goes into result first, and the branch below reads it back from
