@@ -791,8 +791,8 @@ Output parameters:
 	#region CompareTag
 
 	/// <summary>
-	/// Like the Play blocks, this branches on the returned bool through TRUE/FALSE, with no null
-	/// check or Error exit.
+	/// Like the Play blocks, this branches on the returned bool through TRUE/FALSE; unlike them, a
+	/// missing or wrong-typed instance takes an Error exit.
 	/// </summary>
 	[Obsolete]
 	[VisualLogicBlockDescription(@"Animation.CompareTag()
@@ -822,12 +822,19 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			Animation instance = ((Animation)AnimationIn.Value);
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null)
+			{
+				errorMessage.Value = "Animation Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The tag port must hold a string. The comparison is made against the GameObject's
 			// tag.
 			result.Value = instance.CompareTag((string)tagIn.Value);

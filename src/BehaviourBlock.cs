@@ -321,18 +321,24 @@ Output parameters:
 
 		public override void OnInitializeDefaultData()
 		{
-			// This block registers TRUE and FALSE instead of Exit and Error.
+			// This block registers TRUE and FALSE instead of Exit, plus Error.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// This is a direct cast, so a value that is not a Behaviour throws
-			// InvalidCastException here. Unity's null check then applies to the cast value when
-			// CompareTag is called.
-			UnityEngine.Behaviour BehaviourInPrm = (UnityEngine.Behaviour)BehaviourIn.Value;
+			// The "as" cast turns both a missing value and a value of the wrong type into null, so
+			// both take the Error path. A destroyed Unity object also compares equal to null here.
+			UnityEngine.Behaviour BehaviourInPrm = BehaviourIn.Value as UnityEngine.Behaviour;
+			if (BehaviourInPrm == null)
+			{
+				errorMessage.Value = "Behaviour Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The result is stored before branching so that blocks on either branch can read it.
 			result.Value = BehaviourInPrm.CompareTag((string)tagIn.Value);
 			tagOut.Value = tagIn.Value;

@@ -377,25 +377,31 @@ public class BoxColliderCompareTagDo : LogicBlock
 
 	public override void OnInitializeDefaultData()
 	{
-		// Only TRUE and FALSE are registered for this block. It has no Error trigger and never
-		// writes errorMessage.
+		// TRUE and FALSE carry the result; Error fires, with errorMessage set, for a missing
+		// instance.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 
 	[EntryTrigger]
 	public void In()
 	{
-		// A direct cast is used here rather than "as": a value of another type throws
-		// InvalidCastException, and a null instance throws NullReferenceException on the next
-		// line.
-		BoxCollider target__ = (BoxCollider)this.BoxColliderIn.Value;
+		// The "as" cast turns both a missing value and a value of another type into null, so
+		// either case takes the Error path instead of throwing.
+		BoxCollider target__ = this.BoxColliderIn.Value as BoxCollider;
+		if (target__ == null)
+		{
+			this.errorMessage.Value = "BoxCollider Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		// result is stored before the branch below reads it back, so result is always current when
 		// either trigger fires.
 		this.result.Value = target__.CompareTag((string)this.tagIn.Value);
 		this.tagOut.Value = this.tagIn.Value;
 		// The stored result is unboxed to choose the branch. Only a false result fires FALSE, and
-		// every other path calls the plain ActivateTrigger().
+		// a true one calls the plain ActivateTrigger().
 		if ((bool)this.result.Value)
 		{
 			ActivateTrigger();

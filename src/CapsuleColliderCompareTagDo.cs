@@ -50,16 +50,22 @@ Output parameters:
 
             public override void OnInitializeDefaultData()
             {
-// The outputs are TRUE and FALSE; there is no Error exit on this block.
-RegisterOutputTrigger("TRUE"); RegisterOutputTrigger("FALSE"); 
+// The outputs are TRUE and FALSE, plus Error for a missing instance.
+RegisterOutputTrigger("TRUE"); RegisterOutputTrigger("FALSE"); RegisterOutputTrigger("Error"); 
             }
 
             [EntryTrigger]
             public void In()
             {
-                // A direct cast with no null check: a wrong type throws here and no output is
-                // written.
-                var instance = (CapsuleCollider)(CapsuleColliderIn.Value);
+                // "as" gives null for a missing or wrong-typed instance, which goes to the Error
+                // output before any other output is written.
+                var instance = CapsuleColliderIn.Value as CapsuleCollider;
+                if (instance == null)
+                {
+                    errorMessage.Value = "CapsuleCollider Instance is NULL";
+                    ActivateTrigger("Error");
+                    return;
+                }
  // The tag must be a boxed string; a null input passes the cast as null.
  var local_tagIn_1 = (String)tagIn.Value;
 // The result is stored boxed, and the branch below reads it back from the variable.

@@ -68,7 +68,7 @@ Output parameters:
     }
     /// <summary>
     /// Node wrapping CompareTag. It branches on the result through "TRUE" and "FALSE" outputs
-    /// rather than an exit/error pair.
+    /// rather than a single exit, and fires "Error" for a missing instance.
     /// </summary>
     [VisualLogicBlock("CompareTag", "UnityEngine/CharacterJoint", ParentName = "[Inherited] CharacterJoint Do")]
     [VisualLogicBlockDescription(
@@ -95,23 +95,30 @@ Output parameters:
 
         public override void OnInitializeDefaultData()
         {
-            // Only "TRUE" and "FALSE" are registered. There is no "Error" output, so errorMessage
-            // is never set by this node.
+            // "TRUE" and "FALSE" carry the result; "Error" fires, with errorMessage set, for a
+            // missing instance.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");        
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
         {
-            // This is a direct cast, unlike the "as" casts in the other nodes. A null input fails
-            // at the CompareTag call, and a non-joint value throws here; neither reaches an
-            // output.
-            CharacterJoint arg_this = (CharacterJoint)CharacterJointIn.Value;
+            // The "as" cast yields null for both a missing value and a value of another type, so
+            // either case lands in the error branch below.
+            CharacterJoint arg_this = CharacterJointIn.Value as CharacterJoint;
+            if (arg_this == null)
+            {
+                errorMessage.Value = "CharacterJoint Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             result.Value = arg_this.CompareTag((string)tagIn.Value);
 
-            // The tag is echoed before branching, so it is already set on whichever output fires.
+            // The tag is echoed before branching, so it is already set on whichever of TRUE and
+            // FALSE fires.
             tagOut.Value = tagIn.Value;
             if ((bool)result.Value)
             {

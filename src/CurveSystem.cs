@@ -476,10 +476,11 @@ Output parameters:
 		// CALLED WHEN LOGIC BLOCK IS CREATED
 		public override void OnInitializeDefaultData()
 		{
-			// Only "TRUE" and "FALSE" are registered here; the block never sets errorMessage, so
-			// it reports no errors through an output.
+			// "TRUE" and "FALSE" carry the result; a missing instance sets errorMessage and fires
+			// "Error".
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		 public Variable MonoBehaviourIn;
@@ -492,10 +493,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Unlike the other blocks, this one has no null check and no "Error" output: it uses a
-			// direct cast, so a missing or non-MonoBehaviour instance throws here instead of being
-			// routed anywhere.
-			MonoBehaviour mb = (MonoBehaviour)MonoBehaviourIn.Value;
+			// The "as" cast gives null for both an empty input and a value of the wrong type, so
+			// both cases go to the "Error" output instead of throwing.
+			MonoBehaviour mb = MonoBehaviourIn.Value as MonoBehaviour;
+			if( mb == null )
+			{
+				errorMessage.Value = "MonoBehaviour Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// A null tag passes through the string cast as null and goes straight to CompareTag.
 			result.Value = mb.CompareTag((string)tagIn.Value);
 			tagOut.Value = tagIn.Value;

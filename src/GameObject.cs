@@ -99,18 +99,25 @@ Output parameters:
 		
 		public override void OnInitializeDefaultData()
 		{
-			// Only TRUE and FALSE are registered here, unlike the Exit and Error outputs of the
-			// other blocks in this file.
+			// TRUE and FALSE are registered here instead of the Exit output of the other blocks in
+			// this file; Error is shared with them.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
-			// This block has no null check and no Error trigger. A null input, or a value that is
-			// not a GameObject, throws here instead of reporting through errorMessage.
-			GameObject gameObject = (GameObject) (object) this.GameObjectIn.Value;
+			// A null input, or a value that is not a GameObject, becomes null through "as" and
+			// is reported through errorMessage and the Error trigger.
+			GameObject gameObject = this.GameObjectIn.Value as GameObject;
+			if (gameObject == null)
+			{
+				this.errorMessage.Value = "GameObject Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 		// The tag must be a string; a non-string value in tagIn makes the cast throw.
 		this.result.Value = (object) gameObject.CompareTag((string) (object) this.tagIn.Value);
 		this.tagOut.Value = this.tagIn.Value;

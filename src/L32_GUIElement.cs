@@ -874,6 +874,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 		// branch.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 
 	/// <summary>
@@ -887,9 +888,14 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 	///</summary>
 	[EntryTrigger]
 	public void In(){
-		// There is no Error branch on this block, so GUIElementIn must already hold a GUIElement;
-		// the hard cast is used instead of an "as" check.
-		GUIElement GUIElement=(GUIElement)GUIElementIn.Value;
+		// The "as" cast turns both a null input and a value of another type into null, so either
+		// one takes the Error branch instead of throwing.
+		GUIElement GUIElement=GUIElementIn.Value as GUIElement;
+		if(GUIElement==null){
+			errorMessage.Value="GUIElement Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		// The tag input is passed to the engine unchanged, so it must hold a string.
 		result.Value=GUIElement.CompareTag((String)tagIn.Value);
 		tagOut.Value=tagIn.Value;

@@ -109,8 +109,8 @@ Output parameters:
 	public class MeshColliderCompareTagDo : LogicBlock
 	{
 		/// <summary>
-		/// Read with a direct cast below. A null value or one of another type is not routed to an
-		/// Error exit, and no Error output is registered for this block.
+		/// Read with an "as" cast below. A null, destroyed or wrong-typed value is routed to the
+		/// Error exit.
 		/// </summary>
 		public Variable MeshColliderIn;
 		public Variable errorMessage;
@@ -124,17 +124,23 @@ Output parameters:
 		
 		public override void OnInitializeDefaultData ()
 		{
-			// Unlike the other blocks here, this one branches on the comparison rather than on a
-			// null check. The only outputs are TRUE and FALSE.
+			// Unlike the other blocks here, this one also branches on the comparison, not only on a
+			// null check. TRUE stays first so it is the default output.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger]
 		public void In ()
 		{
 				
-			UnityEngine.MeshCollider cs_MeshColliderIn = (UnityEngine.MeshCollider)MeshColliderIn.Value;
+			UnityEngine.MeshCollider cs_MeshColliderIn = MeshColliderIn.Value as UnityEngine.MeshCollider;
+			if (cs_MeshColliderIn == null) {
+				errorMessage.Value = "MeshCollider Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// tagIn must be a string or null. Any other type throws on the cast before the
 			// comparison runs.
 			result.Value = cs_MeshColliderIn.CompareTag(((System.String)tagIn.Value));

@@ -33,18 +33,24 @@ Output parameters:
 	
 		public override void OnInitializeDefaultData() 
 		{
-			// The block has only these two outputs and no Error path.
+			// TRUE stays first, so it is the default output.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 	
 		[EntryTrigger]
 		public void In()
 		{
 
-			// A hard cast throws here on wrongly typed input; null passes the cast and then fails
-			// on the call.
-			var MeshFilterIn_MeshFilter = (MeshFilter)MeshFilterIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			var MeshFilterIn_MeshFilter = MeshFilterIn.Value as MeshFilter;
+			if (MeshFilterIn_MeshFilter == null)
+			{
+				errorMessage.Value = "MeshFilter Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			// Unity throws for a tag name that is not defined in the project.
 			result.Value = MeshFilterIn_MeshFilter.CompareTag(

@@ -6,8 +6,8 @@ using Obvobex.Vizio.Runtime;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 	/// <summary>
-	/// Compares the renderer's tag and branches on the outcome. Only TRUE and FALSE are registered,
-	/// with no Error output.
+	/// Compares the renderer's tag and branches on the outcome. A missing or wrong-typed instance
+	/// takes the Error output.
 	/// </summary>
 	[Obvobex.Vizio.Runtime.VisualLogicBlock("CompareTag", "UnityEngine/MeshRenderer", ParentName = "[Inherited] MeshRenderer Do")]
 	[Obvobex.Vizio.Runtime.VisualLogicBlockDescription("MeshRenderer.CompareTag()\r\n\r\nInput parameters:\r\n - MeshRenderer Instance (MeshRenderer)\r\n - tag (String)\r\n\r\nOutput parameters:\r\n - tag (String)\r\n - result (Boolean)\r\n")]
@@ -29,14 +29,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			this.RegisterOutputTrigger("TRUE");
 			this.RegisterOutputTrigger("FALSE");
+			this.RegisterOutputTrigger("Error");
 		}
 		
 		[Obvobex.Vizio.Runtime.EntryTrigger()]
 		public void In()
 		{
-			// A direct cast: a null value passes the cast, and a non-MeshRenderer value throws
-			// InvalidCastException.
-			UnityEngine.MeshRenderer mesh_renderer = (UnityEngine.MeshRenderer)MeshRendererIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			UnityEngine.MeshRenderer mesh_renderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			if (mesh_renderer == null)
+			{
+				errorMessage.Value = "MeshRenderer Instance is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
 			result.Value = mesh_renderer.CompareTag((System.String)tagIn.Value);
 			tagOut.Value = tagIn.Value;
 			

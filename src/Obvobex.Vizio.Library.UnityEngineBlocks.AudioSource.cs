@@ -911,15 +911,20 @@ Output parameters:
 		{
 			base.RegisterOutputTrigger("TRUE");
 			base.RegisterOutputTrigger("FALSE");
+			base.RegisterOutputTrigger("Error");
 		}
 
 		[Obvobex.Vizio.Runtime.EntryTrigger]
 		public void In()
 		{
 
-			// A direct cast is used here, not "as". A wrongly typed input throws
-			// InvalidCastException, and no Error trigger is registered for this block.
-			AudioSource instance = (AudioSource)AudioSourceIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			AudioSource instance = AudioSourceIn.Value as AudioSource;
+			if (instance == null) {
+				errorMessage.Value = "AudioSource Instance is NULL";
+				base.ActivateTrigger("Error");
+				return;
+			}
 			// Unity's CompareTag throws for a tag that is not defined in the project, so an
 			// undefined tag never reaches the FALSE branch.
 			result.Value = instance.CompareTag((string) tagIn.Value );

@@ -185,15 +185,19 @@ public Variable tagIn;
 public Variable tagOut;
 public Variable result;
 public override void OnInitializeDefaultData() {
-// This block branches on the comparison result, so it registers TRUE and FALSE instead of Exit and
-// Error.
-RegisterOutputTrigger("TRUE");RegisterOutputTrigger("FALSE");}
+// This block branches on the comparison result, so it registers TRUE and FALSE instead of Exit,
+// then Error.
+RegisterOutputTrigger("TRUE");RegisterOutputTrigger("FALSE");RegisterOutputTrigger("Error");}
 
 [EntryTrigger]
 public void In(){
-// This is a direct cast, unlike the "as" checks in the other blocks. A value of another type
-// throws InvalidCastException here rather than reaching an Error trigger.
-ParticleAnimator myParticleAnimator = (ParticleAnimator)ParticleAnimatorIn.Value;
+// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+ParticleAnimator myParticleAnimator = ParticleAnimatorIn.Value as ParticleAnimator;
+if (myParticleAnimator == null) {
+errorMessage.Value = "ParticleAnimator Instance is NULL";
+ActivateTrigger("Error");
+return;
+}
 result.Value = myParticleAnimator.CompareTag(((string)tagIn.Value));
 tagOut.Value = tagIn.Value;
 // result is unboxed again right after being stored, so it must stay a bool for this test to work.

@@ -6,7 +6,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 {
     /// <summary>
     /// Block that wraps CompareTag. It registers TRUE and FALSE triggers where the other blocks
-    /// register Exit and Error, and it branches on the result.
+    /// register Exit, plus Error, and it branches on the result.
     /// </summary>
     [VisualLogicBlockDescription("ParticleRenderer.CompareTag()\r\n\r\nInput parameters:\r\n - ParticleRenderer Instance (ParticleRenderer)\r\n - tag (String)\r\n\r\nOutput parameters:\r\n - tag (String)\r\n - result (Boolean)\r\n")]
     [Obsolete]
@@ -23,15 +23,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
         {
-            // A hard cast rather than "as", so an input of the wrong type throws
-            // InvalidCastException instead of reaching a trigger. There is no Error trigger in
-            // this block.
-            UnityEngine.ParticleRenderer instance = (UnityEngine.ParticleRenderer) ParticleRendererIn.Value;
+            // "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+            UnityEngine.ParticleRenderer instance = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+            if (instance == null)
+            {
+                errorMessage.Value = "ParticleRenderer Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             result.Value = instance.CompareTag(((string)(tagIn.Value)));
             tagOut.Value = tagIn.Value;
             // result is written before the branch and read back from it, so result always matches

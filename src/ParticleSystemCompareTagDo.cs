@@ -5,7 +5,7 @@ using Obvobex.Vizio.Runtime;
 namespace Obvobex.Vizio.UnityEngineBlocks
 {
 	/// <summary>
-	/// Block that wraps CompareTag and branches on the result instead of using Exit/Error outputs.
+	/// Block that wraps CompareTag and branches on the result instead of using an Exit output.
 	/// </summary>
 	[VisualLogicBlock("CompareTag", "UnityEngine/ParticleSystem", ParentName = "[Inherited] ParticleSystem Do")]
 	[VisualLogicBlockDescription(
@@ -32,15 +32,21 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
 			UnityEngine.ParticleSystem ParticleSystemIn_value;
-			// A direct cast, unlike the other blocks. A null input reaches CompareTag without an
-			// error message, and a non-ParticleSystem value throws here.
-			ParticleSystemIn_value = (UnityEngine.ParticleSystem) ParticleSystemIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			ParticleSystemIn_value = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			if (ParticleSystemIn_value == null)
+			{
+				errorMessage.Value = "ParticleSystem Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			result.Value = ParticleSystemIn_value.CompareTag((string)tagIn.Value);
 			tagOut.Value = tagIn.Value;
 			// result is stored before branching, so both branches can read it.

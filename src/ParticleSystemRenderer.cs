@@ -548,8 +548,8 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     using TriggerAttribute = Obvobex.Vizio.Runtime.EntryTriggerAttribute;
 
     /// <summary>
-    /// Compares the renderer's tag against tagIn and branches on the outcome rather than on success
-    /// or error.
+    /// Compares the renderer's tag against tagIn and branches on the outcome. A missing renderer
+    /// takes the Error output.
     /// </summary>
     [Obvobex.Vizio.Runtime.VisualLogicBlock("CompareTag", "UnityEngine/ParticleSystemRenderer", ParentName="[Inherited] ParticleSystemRenderer Do")][Obvobex.Vizio.Runtime.VisualLogicBlockDescription(@"ParticleSystemRenderer.CompareTag()
 
@@ -578,8 +578,7 @@ Output parameters:
         }
         
         /// <summary>
-        /// This block registers TRUE and FALSE instead of Exit and Error, so it has no error
-        /// output.
+        /// This block registers TRUE and FALSE instead of Exit, followed by Error.
         /// </summary>
         public override void OnInitializeDefaultData()
         {
@@ -587,14 +586,20 @@ Output parameters:
             // names "FALSE" explicitly.
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         
         [TriggerAttribute()]
         public void In()
         {
-            // A direct cast is used here, unlike the "as" cast in the other blocks. A null input
-            // reaches CompareTag, and a value of another type throws InvalidCastException.
-            UnityEngine.ParticleSystemRenderer instance = ((UnityEngine.ParticleSystemRenderer)(this.ParticleSystemRendererIn.Value));
+            // "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+            UnityEngine.ParticleSystemRenderer instance = (this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer);
+            if ((instance == null))
+            {
+                this.errorMessage.Value = ((object)("ParticleSystemRenderer Instance is NULL"));
+                this.ActivateTrigger("Error");
+                return;
+            }
             this.result.Value = ((object)(instance.CompareTag(((string)(this.tagIn.Value)))));
             this.tagOut.Value = ((object)(this.tagIn.Value));
             // The branch re-reads the boxed result just stored rather than a local copy.

@@ -600,13 +600,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// The direct cast throws on a missing body; there is no Error output to route it to.
-			var _this = (Rigidbody) RigidbodyIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			var _this = RigidbodyIn.Value as Rigidbody;
+			if (_this == null)
+			{
+				errorMessage.Value = "Rigidbody Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// A null tag string reaches CompareTag unchanged, and it is not filtered here.
 			result.Value = _this.CompareTag((string) tagIn.Value);
 			tagOut.Value = tagIn.Value;

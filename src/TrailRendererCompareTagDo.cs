@@ -2,8 +2,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 {
 
 /// <summary>
-/// Branching block with no Error output, so the instance input must hold a live TrailRenderer; a
-/// null or other value throws at the cast or the call.
+/// Branching block; a null, destroyed or wrong-typed instance input goes to the Error output.
 /// </summary>
 [Obvobex.Vizio.Runtime.VisualLogicBlock("CompareTag", "UnityEngine/TrailRenderer", ParentName = "[Inherited] TrailRenderer Do")]
 [System.Obsolete]
@@ -30,6 +29,7 @@ public class TrailRendererCompareTagDo : Obvobex.Vizio.Runtime.LogicBlock
 		// names FALSE explicitly.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 
 	/// <summary>
@@ -39,7 +39,13 @@ public class TrailRendererCompareTagDo : Obvobex.Vizio.Runtime.LogicBlock
 	public void In()
 	{
 		// Checking the TrailRenderer Instance input parameter.
-		var local_Instance = (UnityEngine.TrailRenderer)TrailRendererIn.Value;
+		var local_Instance = TrailRendererIn.Value as UnityEngine.TrailRenderer;
+		if(local_Instance == null)
+		{
+			errorMessage.Value = "TrailRenderer Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		result.Value = local_Instance.CompareTag((System.String)tagIn.Value);
 		tagOut.Value = tagIn.Value;
 		// Checking the Result boolean.

@@ -481,21 +481,24 @@ Output parameters:
         
         public override void OnInitializeDefaultData() 
         {
-            // This block registers "TRUE" and "FALSE" instead of "Exit" and "Error". The
+            // This block registers "TRUE" and "FALSE" instead of "Exit", followed by "Error". The
             // parameterless ActivateTrigger() below is relied on to fire the true path, which
             // presumably means the first registered trigger is the default one, so these two
             // registrations should keep their order.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
         [EntryTriggerAttribute]
         public void In()
         {
-       		// Unlike the other blocks, this one casts directly and has no null branch: a null
-       		// input reaches CompareTag and throws, and a non-Transform value throws
-       		// InvalidCastException. No "Error" trigger is registered here, so there is no error
-       		// output to route to.
-       		Transform self = (Transform)TransformIn.Value; // NonSystemObjectType
+       		Transform self = TransformIn.Value as Transform; // SystemObjectType
+			if ( self == null )
+			{
+		        errorMessage.Value = "Transform Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			result.Value = self.CompareTag((string)tagIn.Value);
 			// The tag is copied to the output before either trigger fires, so downstream blocks on
 			// both the TRUE and the FALSE path see it.

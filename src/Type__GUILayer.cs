@@ -171,19 +171,23 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
     public override void OnInitializeDefaultData()
     {
-      // Only TRUE and FALSE are registered here, unlike the other blocks, which register Exit and
-      // Error; this block has no error path.
+      // TRUE and FALSE are registered here instead of Exit, followed by Error.
       this.RegisterOutputTrigger("TRUE");
       this.RegisterOutputTrigger("FALSE");
+      this.RegisterOutputTrigger("Error");
     }
 
     [EntryTrigger]
     public void In()
     {
-      // This block uses a direct cast, not `as` with a null check, so a null input throws
-      // NullReferenceException and a non-GUILayer value throws InvalidCastException; there is no
-      // Error output to route either case to.
-      GUILayer guiLayer = (GUILayer) this.GUILayerIn.Value;
+      // Same null test as the other Do blocks; wrong-typed and destroyed instances go to Error too.
+      GUILayer guiLayer = this.GUILayerIn.Value as GUILayer;
+      if ((UnityEngine.Object) guiLayer == (UnityEngine.Object) null)
+      {
+        this.errorMessage.Value = (object) "GUILayer Instance is NULL";
+        this.ActivateTrigger("Error");
+        return;
+      }
       // CompareTag takes the tag string from tagIn unboxed as string; a null or non-string value
       // fails at this cast, before any output is written.
       this.result.Value = (object) guiLayer.CompareTag((string) this.tagIn.Value);

@@ -383,21 +383,19 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         }
         public override void OnInitializeDefaultData()
         {
-			// This block registers TRUE and FALSE instead of Exit and Error, so graphs wired to it
-			// must branch on the comparison, and there is no error exit to catch a missing
-			// emitter.
+			// This block registers TRUE and FALSE instead of Exit, so graphs wired to it must
+			// branch on the comparison; Error catches a missing emitter.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		[EntryTrigger]
 		public void In()
 		{
-		// Unlike the other blocks here, this one casts directly instead of using "as" and has no
-		// null check, so a missing emitter or a value of another type makes the cast or the
-		// CompareTag call throw rather than fire an error exit.
-		UnityEngine.ParticleEmitter ParticleEmitterInAsParticleEmitter = (UnityEngine.ParticleEmitter)ParticleEmitterIn.Value;
+		// As in the other blocks here, a missing emitter or a value of another type fires Error.
+		UnityEngine.ParticleEmitter ParticleEmitterInAsParticleEmitter = ParticleEmitterIn.Value as UnityEngine.ParticleEmitter;
 
-
+			if (ParticleEmitterInAsParticleEmitter == null) { errorMessage.Value = "ParticleEmitter Instance is NULL"; ActivateTrigger("Error"); return; }
 			
 			result.Value = (System.Boolean)ParticleEmitterInAsParticleEmitter.CompareTag((System.String)tagIn.Value);
 

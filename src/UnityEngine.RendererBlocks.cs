@@ -686,22 +686,28 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
 
 		/// <summary>
-		/// This block registers "TRUE" and "FALSE" in place of "Exit" and "Error", so it has no
-		/// error output for a missing renderer.
+		/// This block registers "TRUE" and "FALSE" in place of "Exit", followed by "Error" for a
+		/// missing renderer.
 		/// </summary>
 		public override void OnInitializeDefaultData ()
         	{
 		RegisterOutputTrigger ("TRUE") ;
 		RegisterOutputTrigger ("FALSE") ;
+		RegisterOutputTrigger ("Error") ;
 		}
 		
 		
 		[EntryTrigger]
 		public void In ()
 		{
-			// A direct cast, not "as": a null input passes the cast and makes the CompareTag call
-			// below throw, and a non-Renderer input throws InvalidCastException.
-			var mainObject = (Renderer)RendererIn.Value;
+			// "as" gives null for a missing or non-Renderer input, which goes to "Error".
+			var mainObject = RendererIn.Value as Renderer;
+			if(mainObject==null)
+			{
+				errorMessage.Value = "Renderer Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			result.Value = ((Renderer)mainObject).CompareTag((System.String)tagIn.Value);
 			tagOut.Value = tagIn.Value;
 

@@ -785,14 +785,21 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
         {
-            // This is a direct cast, so a null input throws rather than reporting through
-            // errorMessage. That variable is declared here but never written.
-            UnityEngine.GUITexture v_GUITextureIn = (UnityEngine.GUITexture)GUITextureIn.Value;
+            // "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+            UnityEngine.GUITexture v_GUITextureIn = GUITextureIn.Value as UnityEngine.GUITexture;
+
+            if (v_GUITextureIn == null)
+            {
+                errorMessage.Value = "GUITexture Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             // The comparison goes through CompareTag rather than reading tag and comparing
             // strings. Unity reports an error when the tag given is not defined in the project.
