@@ -992,16 +992,21 @@ Output parameters:
         public override void OnInitializeDefaultData() {
             // Create any custom trigger endpoints
             base.RegisterOutputTrigger("TRUE");
-            // This block uses TRUE and FALSE endpoints instead of Exit and Error, so there is no
-            // error path for missing inputs.
+            // This block uses TRUE and FALSE endpoints instead of Exit, followed by Error for a
+            // missing instance.
             base.RegisterOutputTrigger("FALSE");
+            base.RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In() {
-            // A direct cast is used here, so BoxColliderIn must hold a BoxCollider. Any other type
-            // throws InvalidCastException.
-            BoxCollider instance = (BoxCollider)BoxColliderIn.Value;
+            // "as" gives null for a missing or non-BoxCollider input, which goes to Error.
+            BoxCollider instance = BoxColliderIn.Value as BoxCollider;
+            if(instance == null) {
+                this.errorMessage.Value = "BoxCollider Instance is NULL";
+                base.ActivateTrigger("Error");
+                return;
+            }
 
             RaycastHit _hitInfo_pd;
             // The ray is tested against this collider only; other colliders in the scene are

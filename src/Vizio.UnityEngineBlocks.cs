@@ -577,17 +577,24 @@ Output parameters:
 
 		public override void OnInitializeDefaultData()
 		{
-			// The names must match the string given to ActivateTrigger below; FALSE is the only
-			// one named there.
+			// The names must match the strings given to ActivateTrigger below; TRUE is the only
+			// one not named there.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
-			// Like SimpleMove, this block registers only TRUE and FALSE and has no Error output.
-			CharacterController instance = (CharacterController)CharacterControllerIn.Value;
+			// A missing or non-CharacterController input goes to the Error output.
+			CharacterController instance = CharacterControllerIn.Value as CharacterController;
+			if (instance == null)
+			{
+				errorMessage.Value = @"CharacterController Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// This is filled by the out parameter of Raycast and copied to hitInfoOut whether or
 			// not anything was hit.
 			RaycastHit hitInfoValue;
