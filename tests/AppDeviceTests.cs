@@ -204,7 +204,10 @@ public class AppDeviceTests
         read.Fire();
         Assert.Equal(true, read.enabledOut.Value);
         Assert.Equal(new[] { "Exit" }, read.FiredTriggers);
-        Input.gyro.enabled = false;
+        enable.enabledIn.Value = null;
+        enable.Fire();
+        Assert.False(Input.gyro.enabled);
+        Assert.Equal(new[] { "Exit", "Exit" }, enable.FiredTriggers);
 
         var missing = LogicBlock.Create<GyroscopegravityGet>();
         missing.GyroscopeIn.Value = "not a gyroscope";

@@ -41,6 +41,7 @@ public class PhysicsErrorPathTests
     [InlineData(typeof(MeshColliderboundsGet), "MeshColliderIn", "box", "MeshCollider is NULL")]
     [InlineData(typeof(JointanchorGet), "JointIn", "rigidbody", "Joint is NULL")]
     [InlineData(typeof(CharacterJointswingAxisGet), "CharacterJointIn", "null", "CharacterJoint is NULL")]
+    [InlineData(typeof(ColliderRaycastDo), "ColliderIn", "null", "Collider Instance is NULL")]
     public void MissingOrWronglyTypedInstanceTakesError(Type blockType, string port, string kind, string message)
     {
         LogicBlock block = LogicBlock.Create(blockType);

@@ -34,6 +34,7 @@ public class SceneErrorPathTests
     [InlineData(typeof(MonoBehaviourInvokeDo), "MonoBehaviourIn", "rigidbody", "MonoBehaviour Instance is NULL")]
     [InlineData(typeof(ObjectGetInstanceIDDo), "ObjectIn", "text", "Object Instance is NULL")]
     [InlineData(typeof(ScriptableObjectnameGet), "ScriptableObjectIn", "destroyed", "ScriptableObject is NULL")]
+    [InlineData(typeof(ComponentCompareTagDo), "ComponentIn", "destroyed", "Component Instance is NULL")]
     public void MissingOrWronglyTypedInstanceTakesError(Type blockType, string port, string kind, string message)
     {
         LogicBlock block = LogicBlock.Create(blockType);
