@@ -44,9 +44,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null here and is reported below.
-			var _jdgizb_578652_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_jdgizb_578652_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -56,10 +56,10 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			}
 			
 			// With no method name this affects every Invoke scheduled on this instance.
-			_jdgizb_578652_2_null.CancelInvoke();
+			monoBehaviour.CancelInvoke();
 			
 			// The instance is forwarded for chaining.
-			this.result.Value = _jdgizb_578652_2_null;
+			this.result.Value = monoBehaviour;
 			ActivateTrigger();
 		}
 	}

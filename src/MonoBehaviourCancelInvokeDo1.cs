@@ -50,9 +50,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null here and is reported below.
-			var _zvazbr_578655_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_zvazbr_578655_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -62,11 +62,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// Only calls scheduled under this method name are affected. The cast throws if the
 			// input is not a string.
-			_zvazbr_578655_2_null.CancelInvoke((String)this.methodNameIn.Value);
+			monoBehaviour.CancelInvoke((String)this.methodNameIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			// The instance is forwarded so that later blocks can reschedule or query it.
-			this.result.Value = _zvazbr_578655_2_null;
+			this.result.Value = monoBehaviour;
 			ActivateTrigger();
 		}
 	}

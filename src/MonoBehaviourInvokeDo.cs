@@ -54,9 +54,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// The "as" cast turns a missing or wrong-typed instance into null for the check below.
-			var _i424ld_578668_0_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_i424ld_578668_0_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -67,13 +67,13 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The direct casts throw if methodName is not a string or time is not a boxed float. A
 			// boxed double or int also throws.
-			_i424ld_578668_0_null.Invoke((String)this.methodNameIn.Value,(Single)this.timeIn.Value);
+			monoBehaviour.Invoke((String)this.methodNameIn.Value,(Single)this.timeIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			this.timeOut.Value = this.timeIn.Value;
 			// The instance is forwarded so that later blocks can cancel or query the same
 			// scheduled call.
-			this.result.Value = _i424ld_578668_0_null;
+			this.result.Value = monoBehaviour;
 			ActivateTrigger();
 		}
 	}

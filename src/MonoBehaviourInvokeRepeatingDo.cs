@@ -58,9 +58,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// The "as" cast maps a missing or wrong-typed instance to null for the check below.
-			var _ntl8i3_578670_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_ntl8i3_578670_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -71,13 +71,13 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			// Each float must be boxed as Single exactly. Unboxing a boxed double or int throws,
 			// and then no trigger fires. Example: time 2 and repeatRate 0.5 first call the method
 			// after 2 seconds, then every half second.
-			_ntl8i3_578670_2_null.InvokeRepeating((String)this.methodNameIn.Value,(Single)this.timeIn.Value,(Single)this.repeatRateIn.Value);
+			monoBehaviour.InvokeRepeating((String)this.methodNameIn.Value,(Single)this.timeIn.Value,(Single)this.repeatRateIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			this.timeOut.Value = this.timeIn.Value;
 			this.repeatRateOut.Value = this.repeatRateIn.Value;
 			// The instance is forwarded so that a CancelInvoke block can stop this repeat later.
-			this.result.Value = _ntl8i3_578670_2_null;
+			this.result.Value = monoBehaviour;
 			ActivateTrigger();
 		}
 	}

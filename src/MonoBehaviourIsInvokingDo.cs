@@ -52,11 +52,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// The direct cast throws on a non-MonoBehaviour value, and then neither trigger fires.
-			var _bexvn_578639_2_null =(MonoBehaviour) this.MonoBehaviourIn.Value;
+			var monoBehaviour =(MonoBehaviour) this.MonoBehaviourIn.Value;
 			
 			// The boolean is stored in result before branching, so downstream blocks can read it
 			// on either output.
-			this.result.Value = _bexvn_578639_2_null.IsInvoking((String)this.methodNameIn.Value);
+			this.result.Value = monoBehaviour.IsInvoking((String)this.methodNameIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			// The plain ActivateTrigger call is used for the true case, and "FALSE" is named

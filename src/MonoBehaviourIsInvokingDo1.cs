@@ -47,10 +47,10 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// The direct cast throws on a non-MonoBehaviour value, and then no trigger fires.
-			var _e22o9g_578697_2_null =(MonoBehaviour) this.MonoBehaviourIn.Value;
+			var monoBehaviour =(MonoBehaviour) this.MonoBehaviourIn.Value;
 			
 			// With no name this reports whether any Invoke is pending on this instance.
-			this.result.Value = _e22o9g_578697_2_null.IsInvoking();
+			this.result.Value = monoBehaviour.IsInvoking();
 			
 			// The plain ActivateTrigger call covers the true case, and "FALSE" is named.
 			if((Boolean)this.result.Value)

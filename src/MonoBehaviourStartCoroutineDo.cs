@@ -52,9 +52,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// The "as" cast maps a missing or wrong-typed instance to null for the check below.
-			var _qzizgi_578681_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_qzizgi_578681_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -64,7 +64,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The cast throws if routineIn is not an IEnumerator. The returned Coroutine handle is
 			// kept in result for later stopping or yielding.
-			this.result.Value = _qzizgi_578681_2_null.StartCoroutine((IEnumerator)this.routineIn.Value);
+			this.result.Value = monoBehaviour.StartCoroutine((IEnumerator)this.routineIn.Value);
 			
 			// The same enumerator is forwarded, not a copy.
 			this.routineOut.Value = this.routineIn.Value;

@@ -55,9 +55,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null and is reported below.
-			var _w27e2m_578682_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_w27e2m_578682_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -67,7 +67,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The routine is looked up by method name on the instance, and valueIn is passed as
 			// its single argument without any cast. The name must be a string, or the cast throws.
-			this.result.Value = _w27e2m_578682_2_null.StartCoroutine((String)this.methodNameIn.Value,this.valueIn.Value);
+			this.result.Value = monoBehaviour.StartCoroutine((String)this.methodNameIn.Value,this.valueIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			// The argument is forwarded as given, null included.

@@ -51,9 +51,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null and is reported below.
-			var _wzrk7n_578680_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_wzrk7n_578680_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -63,7 +63,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The coroutine is started by name with no argument. The name must be a string, or the
 			// cast throws.
-			this.result.Value = _wzrk7n_578680_2_null.StartCoroutine((String)this.methodNameIn.Value);
+			this.result.Value = monoBehaviour.StartCoroutine((String)this.methodNameIn.Value);
 			
 			// The name is forwarded so that a StopCoroutine block can use the same string.
 			this.methodNameOut.Value = this.methodNameIn.Value;

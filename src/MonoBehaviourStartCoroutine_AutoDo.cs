@@ -52,9 +52,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null and goes to Error.
-			var _4kijzu_578755_2_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_4kijzu_578755_2_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -64,7 +64,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The cast throws if routineIn is not an IEnumerator. The handle stored in result
 			// identifies the started routine.
-			this.result.Value = _4kijzu_578755_2_null.StartCoroutine_Auto((IEnumerator)this.routineIn.Value);
+			this.result.Value = monoBehaviour.StartCoroutine_Auto((IEnumerator)this.routineIn.Value);
 			
 			// The same enumerator is forwarded to later blocks.
 			this.routineOut.Value = this.routineIn.Value;

@@ -50,9 +50,9 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			
 			// A missing or wrong-typed instance becomes null and is reported below.
-			var _8xuluq_578680_149_null = this.MonoBehaviourIn.Value as MonoBehaviour;
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
 
-			if (_8xuluq_578680_149_null == null)
+			if (monoBehaviour == null)
 			{
 				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
@@ -62,11 +62,11 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			
 			// The call stops coroutines on this instance by method name. The cast throws on a
 			// non-string value.
-			_8xuluq_578680_149_null.StopCoroutine((String)this.methodNameIn.Value);
+			monoBehaviour.StopCoroutine((String)this.methodNameIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			// The instance is forwarded for chaining.
-			this.result.Value = _8xuluq_578680_149_null;
+			this.result.Value = monoBehaviour;
 			ActivateTrigger();
 		}
 	}

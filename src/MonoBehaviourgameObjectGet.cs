@@ -35,22 +35,21 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so once the input is non-null the second branch always runs.
-			object _zr4rga_578671_2_0Tmp = true;
-			bool _zr4rga_578671_2_0Show = (bool)_zr4rga_578671_2_0Tmp;
+			// show is always true, so once the input is non-null the second branch always runs.
+			bool show = true;
 			// The "as" cast yields null for a missing value or one of another type, and both go to
 			// Error.
-			var _zr4rga_578671_2_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _zr4rga_578671_2_0Enable = _zr4rga_578671_2_0In != null;
-			if (!_zr4rga_578671_2_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_zr4rga_578671_2_0Enable.Equals(_zr4rga_578671_2_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// Exit fires only after the output holds the current gameObject.
-				this.gameobjectOut.Value = _zr4rga_578671_2_0In.gameObject;
+				this.gameobjectOut.Value = monoBehaviour.gameObject;
 			 	
 				ActivateTrigger();
 			}

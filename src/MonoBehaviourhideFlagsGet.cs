@@ -34,21 +34,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so a non-null input always reaches the read branch.
-			object _a0aypk_578665_1_0Tmp = true;
-			bool _a0aypk_578665_1_0Show = (bool)_a0aypk_578665_1_0Tmp;
+			// show is always true, so a non-null input always reaches the read branch.
+			bool show = true;
 			// A value of another type becomes null and is reported as a missing MonoBehaviour.
-			var _a0aypk_578665_1_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _a0aypk_578665_1_0Enable = _a0aypk_578665_1_0In != null;
-			if (!_a0aypk_578665_1_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_a0aypk_578665_1_0Enable.Equals(_a0aypk_578665_1_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The enum is stored boxed as HideFlags, not as an integer.
-				this.hideflagsOut.Value = _a0aypk_578665_1_0In.hideFlags;
+				this.hideflagsOut.Value = monoBehaviour.hideFlags;
 			 	
 				ActivateTrigger();
 			}

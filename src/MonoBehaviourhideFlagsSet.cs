@@ -35,24 +35,23 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so a non-null target always goes on to the write.
-			object _gwvjse_578666_51_0Tmp = true;
-			bool _gwvjse_578666_51_0Show = (bool)_gwvjse_578666_51_0Tmp;
+			// show is always true, so a non-null target always goes on to the write.
+			bool show = true;
 			// A wrong-typed input casts to null and goes to Error before any flag changes.
-			var _gwvjse_578666_51_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _gwvjse_578666_51_0Enable = _gwvjse_578666_51_0In != null;
-			if (!_gwvjse_578666_51_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_gwvjse_578666_51_0Enable.Equals(_gwvjse_578666_51_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The value must be a boxed Int32. Unboxing a boxed HideFlags or any other type
 				// throws, and then neither trigger fires.
-				_gwvjse_578666_51_0In.hideFlags = (HideFlags)(Int32)this.hideFlagsIn.Value;
+				monoBehaviour.hideFlags = (HideFlags)(Int32)this.hideFlagsIn.Value;
 				// The target is forwarded only after the flags are set.
-				this.MonoBehaviourOut.Value = _gwvjse_578666_51_0In;
+				this.MonoBehaviourOut.Value = monoBehaviour;
 			 	
 				ActivateTrigger();
 			}

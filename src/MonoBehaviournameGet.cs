@@ -34,23 +34,22 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so a non-null input always reaches the read branch.
-			object _irkcmy_578668_120_0Tmp = true;
-			bool _irkcmy_578668_120_0Show = (bool)_irkcmy_578668_120_0Tmp;
+			// show is always true, so a non-null input always reaches the read branch.
+			bool show = true;
 			// A value that is not a MonoBehaviour becomes null and is reported as "MonoBehaviour
 			// is NULL".
-			var _irkcmy_578668_120_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _irkcmy_578668_120_0Enable = _irkcmy_578668_120_0In != null;
-			if (!_irkcmy_578668_120_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_irkcmy_578668_120_0Enable.Equals(_irkcmy_578668_120_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The name is read at call time, so a rename made earlier in the same graph run is
 				// seen.
-				this.nameOut.Value = _irkcmy_578668_120_0In.name;
+				this.nameOut.Value = monoBehaviour.name;
 			 	
 				ActivateTrigger();
 			}

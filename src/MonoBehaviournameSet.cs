@@ -35,24 +35,23 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so a non-null target always goes on to the write.
-			object _sq84vd_578669_51_0Tmp = true;
-			bool _sq84vd_578669_51_0Show = (bool)_sq84vd_578669_51_0Tmp;
+			// show is always true, so a non-null target always goes on to the write.
+			bool show = true;
 			// A wrong-typed input casts to null here and goes to Error, so nothing is renamed.
-			var _sq84vd_578669_51_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _sq84vd_578669_51_0Enable = _sq84vd_578669_51_0In != null;
-			if (!_sq84vd_578669_51_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_sq84vd_578669_51_0Enable.Equals(_sq84vd_578669_51_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The direct cast throws if nameIn holds a non-string value, and then neither
 				// trigger fires.
-				_sq84vd_578669_51_0In.name = (String)this.nameIn.Value;
+				monoBehaviour.name = (String)this.nameIn.Value;
 				// The target is forwarded only after the write succeeds.
-				this.MonoBehaviourOut.Value = _sq84vd_578669_51_0In;
+				this.MonoBehaviourOut.Value = monoBehaviour;
 			 	
 				ActivateTrigger();
 			}

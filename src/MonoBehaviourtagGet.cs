@@ -34,23 +34,22 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// The boxed true always unboxes to true, so a non-null input always takes the read
+			// show is always true, so a non-null input always takes the read
 			// branch.
-			object _zr4rga_578670_45_0Tmp = true;
-			bool _zr4rga_578670_45_0Show = (bool)_zr4rga_578670_45_0Tmp;
+			bool show = true;
 			// A value that is not a MonoBehaviour becomes null here and is reported the same way
 			// as an empty input.
-			var _zr4rga_578670_45_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _zr4rga_578670_45_0Enable = _zr4rga_578670_45_0In != null;
-			if (!_zr4rga_578670_45_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_zr4rga_578670_45_0Enable.Equals(_zr4rga_578670_45_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The tag is read fresh on each entry, never cached between calls.
-				this.tagOut.Value = _zr4rga_578670_45_0In.tag;
+				this.tagOut.Value = monoBehaviour.tag;
 			 	
 				ActivateTrigger();
 			}

@@ -35,24 +35,23 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			// Show is always true, so the else-if below holds whenever the target is non-null.
-			object _yweec33_578672_47_0Tmp = true;
-			bool _yweec33_578672_47_0Show = (bool)_yweec33_578672_47_0Tmp;
+			// show is always true, so the else-if below holds whenever the target is non-null.
+			bool show = true;
 			// A wrong-typed input casts to null here and goes to Error, so nothing is written.
-			var _yweec33_578672_47_0In = this.MonoBehaviourIn.Value as MonoBehaviour;
-			bool _yweec33_578672_47_0Enable = _yweec33_578672_47_0In != null;
-			if (!_yweec33_578672_47_0Enable)
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			bool hasInstance = monoBehaviour != null;
+			if (!hasInstance)
 			{
 				this.errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (_yweec33_578672_47_0Enable.Equals(_yweec33_578672_47_0Show))
+			else if (hasInstance.Equals(show))
             {
 				// The direct cast throws if tagIn holds a non-string value, and then neither
 				// trigger fires.
-				_yweec33_578672_47_0In.tag = (String)this.tagIn.Value;
+				monoBehaviour.tag = (String)this.tagIn.Value;
 				// The same instance is passed through so that later blocks can chain on it.
-				this.MonoBehaviourOut.Value = _yweec33_578672_47_0In;
+				this.MonoBehaviourOut.Value = monoBehaviour;
 			 	
 				ActivateTrigger();
 			}
