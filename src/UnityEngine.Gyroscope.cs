@@ -38,16 +38,16 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         public void In()
         {
 			// The "as" cast makes a non-Gyroscope input count as null instead of throwing.
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
 			// Switching on the null test gives exactly two branches; no path leaves the block
 			// without firing a trigger.
-			switch( currentFloatValue == null )
+			switch( gyroscope == null )
 			{
 			case false:
 				{
 					// The output is written only on success, so after an Error it keeps whatever
 					// value it held before.
-					rotationrateOut.Value = currentFloatValue.rotationRate;
+					rotationrateOut.Value = gyroscope.rotationRate;
 					ActivateTrigger();
 					break;
 				}
@@ -86,12 +86,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					rotationrateunbiasedOut.Value = currentFloatValue.rotationRateUnbiased;
+					rotationrateunbiasedOut.Value = gyroscope.rotationRateUnbiased;
 					ActivateTrigger();
 					break;
 				}
@@ -130,12 +130,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					gravityOut.Value = currentFloatValue.gravity;
+					gravityOut.Value = gyroscope.gravity;
 					ActivateTrigger();
 					break;
 				}
@@ -174,12 +174,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					useraccelerationOut.Value = currentFloatValue.userAcceleration;
+					useraccelerationOut.Value = gyroscope.userAcceleration;
 					ActivateTrigger();
 					break;
 				}
@@ -218,12 +218,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					attitudeOut.Value = currentFloatValue.attitude;
+					attitudeOut.Value = gyroscope.attitude;
 					ActivateTrigger();
 					break;
 				}
@@ -262,12 +262,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					enabledOut.Value = currentFloatValue.enabled;
+					enabledOut.Value = gyroscope.enabled;
 					ActivateTrigger();
 					break;
 				}
@@ -309,17 +309,17 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
 					// The "as" cast turns a null or non-boolean input into null, so the "?? default"
 					// fallback supplies false.
-					currentFloatValue.enabled = enabledIn.Value as System.Boolean? ?? default(System.Boolean);
+					gyroscope.enabled = enabledIn.Value as System.Boolean? ?? default(System.Boolean);
 					// The output is assigned only after the property write, so a throwing write
 					// leaves it unchanged.
-					GyroscopeOut.Value = currentFloatValue;
+					GyroscopeOut.Value = gyroscope;
 					ActivateTrigger();
 					break;
 				}
@@ -362,12 +362,12 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
-					updateintervalOut.Value = currentFloatValue.updateInterval;
+					updateintervalOut.Value = gyroscope.updateInterval;
 					ActivateTrigger();
 					break;
 				}
@@ -406,15 +406,15 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [ EntryTrigger]
         public void In()
         {
-			UnityEngine.Gyroscope currentFloatValue = GyroscopeIn.Value as UnityEngine.Gyroscope;
-			switch( currentFloatValue == null )
+			UnityEngine.Gyroscope gyroscope = GyroscopeIn.Value as UnityEngine.Gyroscope;
+			switch( gyroscope == null )
 			{
 			case false:
 				{
 					// As in the enabled setter, the "as" cast turns a null or non-float value,
 					// for example a boxed double, into null, so the fallback supplies zero.
-					currentFloatValue.updateInterval = updateIntervalIn.Value as System.Single? ?? default(System.Single);
-					GyroscopeOut.Value = currentFloatValue;
+					gyroscope.updateInterval = updateIntervalIn.Value as System.Single? ?? default(System.Single);
+					GyroscopeOut.Value = gyroscope;
 					ActivateTrigger();
 					break;
 				}
