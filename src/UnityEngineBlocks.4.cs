@@ -272,19 +272,19 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             // There is no try/catch in the setters. An exception from the property or from a
             // failed unbox propagates out of In, and neither Exit nor Error fires.
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // widthIn must hold a boxed Int32.
-                ignore.width = (int) this.widthIn.Value;
+                texture.width = (int) this.widthIn.Value;
                 // TextureOut receives the same instance that was changed, not a copy. Later blocks
                 // see the new value through either variable.
-                this.TextureOut.Value = ignore;
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -337,17 +337,17 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // heightIn must hold a boxed Int32, or the unbox throws out of In.
-                ignore.height = (int) this.heightIn.Value;
-                this.TextureOut.Value = ignore;
+                texture.height = (int) this.heightIn.Value;
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -402,18 +402,18 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // Unboxing to int accepts a boxed int or a boxed FilterMode. Integers outside
                 // FilterMode's defined values are converted without a check.
-                ignore.filterMode = (FilterMode) ((int) this.filterModeIn.Value);
-                this.TextureOut.Value = ignore;
+                texture.filterMode = (FilterMode) ((int) this.filterModeIn.Value);
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -466,18 +466,18 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // anisoLevelIn must be a boxed Int32. The value is passed to Unity without any
                 // range check here.
-                ignore.anisoLevel = (int) this.anisoLevelIn.Value;
-                this.TextureOut.Value = ignore;
+                texture.anisoLevel = (int) this.anisoLevelIn.Value;
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -532,18 +532,18 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // Unboxing to int accepts a boxed int or a boxed TextureWrapMode. Any other boxed
                 // type throws out of In.
-                ignore.wrapMode = (TextureWrapMode) ((int) this.wrapModeIn.Value);
-                this.TextureOut.Value = ignore;
+                texture.wrapMode = (TextureWrapMode) ((int) this.wrapModeIn.Value);
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -596,18 +596,18 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // This is an exact unbox to float, so a boxed Double, such as one coming from a
                 // double literal, throws instead of converting.
-                ignore.mipMapBias = (float) this.mipMapBiasIn.Value;
-                this.TextureOut.Value = ignore;
+                texture.mipMapBias = (float) this.mipMapBiasIn.Value;
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
@@ -692,18 +692,18 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Texture ignore = this.TextureIn.Value as Texture;
-            if (ignore == null)
+            Texture texture = this.TextureIn.Value as Texture;
+            if (texture == null)
             {
                 this.errorMessage.Value = "Texture is NULL";
                 base.ActivateTrigger("Error");
             }
-            else if (ignore != null)
+            else if (texture != null)
             {
                 // The cast to string allows a null nameIn to pass through to the texture. A
                 // non-string value throws out of In.
-                ignore.name = (string) this.nameIn.Value;
-                this.TextureOut.Value = ignore;
+                texture.name = (string) this.nameIn.Value;
+                this.TextureOut.Value = texture;
                 base.ActivateTrigger();
             }
         }
