@@ -231,8 +231,8 @@ Output parameters:
 	#region Play
 
 	/// <summary>
-	/// This block branches on the bool that Play returns rather than on a missing instance, so it
-	/// registers no Error exit.
+	/// This block branches on the bool that Play returns through TRUE/FALSE; a missing or
+	/// wrong-typed instance takes the Error exit.
 	/// </summary>
 	[VisualLogicBlock("Play", "UnityEngine/Animation", ParentName = "Animation Do")]
 	[VisualLogicBlockDescription(@"Animation.Play()
@@ -261,14 +261,20 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// This is a direct cast, not an "as" cast. No null check follows, and errorMessage is
-			// never written by this block.
-			Animation instance = ((Animation)AnimationIn.Value);
+			// "as" gives null for an empty or mistyped input, which goes to the Error exit.
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null)
+			{
+				errorMessage.Value = "Animation Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The mode port must hold an object that unboxes as int. The int is then converted to
 			// AnimationPlayMode.
 			result.Value = instance.Play((AnimationPlayMode)(int)modeIn.Value);
@@ -323,12 +329,19 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			Animation instance = ((Animation)AnimationIn.Value);
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null)
+			{
+				errorMessage.Value = "Animation Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The name is passed as given. Whether a state with that name exists is reported only
 			// through the returned bool.
 			result.Value = instance.Play((string)animationIn.Value, (AnimationPlayMode)(int)modeIn.Value);
@@ -791,8 +804,8 @@ Output parameters:
 	#region CompareTag
 
 	/// <summary>
-	/// Like the Play blocks, this branches on the returned bool through TRUE/FALSE; unlike them, a
-	/// missing or wrong-typed instance takes an Error exit.
+	/// Like the Play blocks, this branches on the returned bool through TRUE/FALSE, and a missing
+	/// or wrong-typed instance takes an Error exit.
 	/// </summary>
 	[Obsolete]
 	[VisualLogicBlockDescription(@"Animation.CompareTag()

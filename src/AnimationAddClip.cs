@@ -37,14 +37,21 @@ Output parameters:
             // without reading the result variable.
             base.RegisterOutputTrigger("TRUE");
             base.RegisterOutputTrigger("FALSE");
+            base.RegisterOutputTrigger("Error");
         }
 
         [Obvobex.Vizio.Runtime.EntryTrigger]
         public void In()
         {
-            // The direct cast makes an Animation in AnimationIn a precondition: any other type
-            // throws InvalidCastException before any output is written.
-            UnityEngine.Animation AnimationIn = (UnityEngine.Animation)this.AnimationIn.Value;
+            // The "as" cast gives null for a missing or wrong-typed input, which takes the Error
+            // exit before any output is written.
+            UnityEngine.Animation AnimationIn = this.AnimationIn.Value as UnityEngine.Animation;
+            if (AnimationIn == null)
+            {
+                errorMessage.Value = "Animation Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             // Animation.Play returns false when no state with this name exists, so the FALSE
             // branch is how a graph learns the name was not found.
             result.Value = (bool)AnimationIn.Play((string)animationIn.Value);

@@ -32,15 +32,22 @@ Output parameters:
         
         public override void OnInitializeDefaultData()
         {
-            // This block registers only TRUE and FALSE, and no Exit or Error trigger.
+            // This block registers TRUE, FALSE and Error (missing instance), but no Exit.
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Animation obj = (UnityEngine.Animation)AnimationIn.Value;
+            UnityEngine.Animation obj = AnimationIn.Value as UnityEngine.Animation;
+            if (obj == null)
+            {
+                errorMessage.Value = "Animation Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             
             result.Value = obj.IsPlaying((string)nameIn.Value);
             nameOut.Value = (string)nameIn.Value;

@@ -28,15 +28,22 @@ Output parameters:
         
         public override void OnInitializeDefaultData()
         {
-            // This block registers only TRUE and FALSE, and no Error trigger.
+            // This block registers TRUE and FALSE, plus Error for a missing instance.
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Animation obj = (UnityEngine.Animation)AnimationIn.Value;
+            UnityEngine.Animation obj = AnimationIn.Value as UnityEngine.Animation;
+            if (obj == null)
+            {
+                errorMessage.Value = "Animation Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             
             result.Value = obj.Play();
             

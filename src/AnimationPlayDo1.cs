@@ -34,12 +34,19 @@ Output parameters:
         {
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Animation obj = (UnityEngine.Animation)AnimationIn.Value;
+            UnityEngine.Animation obj = AnimationIn.Value as UnityEngine.Animation;
+            if (obj == null)
+            {
+                errorMessage.Value = "Animation Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             
             // modeIn must hold a boxed PlayMode, or a value the cast accepts, for the conversion
             // here to succeed.

@@ -42,12 +42,19 @@ Output parameters:
         {
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Animation obj = (UnityEngine.Animation)AnimationIn.Value;
+            UnityEngine.Animation obj = AnimationIn.Value as UnityEngine.Animation;
+            if (obj == null)
+            {
+                errorMessage.Value = "Animation Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             
             // The string and PlayMode casts apply to the inputs, so each variable must hold a
             // value of the matching type.

@@ -36,16 +36,23 @@ Output parameters:
         }
         public override void OnInitializeDefaultData()
         {
-            // This block registers TRUE and FALSE branches instead of Exit and Error.
+            // This block registers TRUE and FALSE branches instead of Exit, plus Error for a
+            // missing or mistyped instance.
             this.RegisterOutputTrigger("TRUE");
             this.RegisterOutputTrigger("FALSE");
+            this.RegisterOutputTrigger("Error");
         }
         [EntryTriggerAttribute()]
         public void In()
         {
-            // The direct cast throws InvalidCastException if the input holds a value of another
-            // type.
-            var v = (GUIText)this.GUITextIn.Value;
+            // "as" gives null for an empty or mistyped input, which goes to the Error exit.
+            var v = this.GUITextIn.Value as GUIText;
+            if (v == null)
+            {
+                this.errorMessage.Value = "GUIText Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
             this.result.Value = v.HitTest((Vector3)this.screenPositionIn.Value, (Camera)this.cameraIn.Value);
             // Both inputs are copied to the outputs so later blocks can reuse them without
             // rewiring.

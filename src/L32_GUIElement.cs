@@ -340,6 +340,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 		// takes; FALSE is only ever fired by name.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 
 	/// <summary>
@@ -355,9 +356,13 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 	///</summary>
 	[EntryTrigger]
 	public void In(){
-		// Unlike the property blocks, this one has no Error trigger, so GUIElementIn must already
-		// hold a GUIElement when In fires; the hard cast is used instead of an "as" check.
-		GUIElement GUIElement=(GUIElement)GUIElementIn.Value;
+		// "as" gives null for an empty or mistyped input, which goes to the Error exit.
+		GUIElement GUIElement=GUIElementIn.Value as GUIElement;
+		if(GUIElement==null){
+			errorMessage.Value="GUIElement Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		// The screen position and camera are passed straight through to the engine, so they must
 		// hold a Vector3 and a Camera (or null) respectively.
 		result.Value=GUIElement.HitTest((Vector3)screenPositionIn.Value, (Camera)cameraIn.Value);
@@ -401,6 +406,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 		// TRUE comes first so the no-argument ActivateTrigger call maps to the hit branch.
 		RegisterOutputTrigger("TRUE");
 		RegisterOutputTrigger("FALSE");
+		RegisterOutputTrigger("Error");
 	}
 
 	/// <summary>
@@ -414,9 +420,13 @@ namespace Obvobex.Vizio.UnityEngineBlocks{
 	///</summary>
 	[EntryTrigger]
 	public void In(){
-		// Same precondition as the camera overload: there is no Error branch here, so the input
-		// must hold a GUIElement.
-		GUIElement GUIElement=(GUIElement)GUIElementIn.Value;
+		// As in the camera overload, an empty or mistyped input goes to the Error exit.
+		GUIElement GUIElement=GUIElementIn.Value as GUIElement;
+		if(GUIElement==null){
+			errorMessage.Value="GUIElement Instance is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
 		result.Value=GUIElement.HitTest((Vector3)screenPositionIn.Value);
 		screenPositionOut.Value=screenPositionIn.Value;
 		// Branch on the stored result so the chosen trigger and the result output can never

@@ -38,21 +38,28 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		public Variable result;
 		
         /// <summary>
-        /// The "TRUE" and "FALSE" outputs replace "Exit" and "Error", so there is no error path
-        /// here.
+        /// The "TRUE" and "FALSE" outputs replace "Exit"; "Error" fires when the MonoBehaviour
+        /// instance is missing or of another type.
         /// </summary>
         public override void OnInitializeDefaultData()
         {
             RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
         }
 
 		[EntryTrigger]
 		public void In()
 		{
 			
-			// The direct cast throws on a non-MonoBehaviour value, and then neither trigger fires.
-			var monoBehaviour =(MonoBehaviour) this.MonoBehaviourIn.Value;
+			// "as" gives null for an empty or non-MonoBehaviour value, which goes to the Error exit.
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			if (monoBehaviour == null)
+			{
+				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			// The boolean is stored in result before branching, so downstream blocks can read it
 			// on either output.

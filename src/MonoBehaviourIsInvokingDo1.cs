@@ -33,21 +33,28 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		public Variable result;
 		
         /// <summary>
-        /// The "TRUE" and "FALSE" outputs replace "Exit" and "Error", so there is no error output
-        /// here.
+        /// The "TRUE" and "FALSE" outputs replace "Exit"; "Error" fires when the MonoBehaviour
+        /// instance is missing or of another type.
         /// </summary>
         public override void OnInitializeDefaultData()
         {
             RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
         }
 
 		[EntryTrigger]
 		public void In()
 		{
 			
-			// The direct cast throws on a non-MonoBehaviour value, and then no trigger fires.
-			var monoBehaviour =(MonoBehaviour) this.MonoBehaviourIn.Value;
+			// "as" gives null for an empty or non-MonoBehaviour value, which goes to the Error exit.
+			var monoBehaviour = this.MonoBehaviourIn.Value as MonoBehaviour;
+			if (monoBehaviour == null)
+			{
+				this.errorMessage.Value = "MonoBehaviour Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			// With no name this reports whether any Invoke is pending on this instance.
 			this.result.Value = monoBehaviour.IsInvoking();

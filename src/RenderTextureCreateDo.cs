@@ -40,13 +40,20 @@ Output parameters:
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}	
 	
 		[EntryTrigger]
 		public void In()
 		{
-			// This is a direct cast with no null test, so a missing input reaches Create as null.
-			UnityEngine.RenderTexture ic = (UnityEngine.RenderTexture)RenderTextureIn.Value;
+			// "as" gives null for a missing or wrong-typed input, which goes to the Error exit.
+			UnityEngine.RenderTexture ic = RenderTextureIn.Value as UnityEngine.RenderTexture;
+			if (ic == null)
+			{
+				errorMessage.Value = "RenderTexture Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// The result is stored before branching, so it can be read on either output.
 			result.Value = ic.Create();
 			if ((bool)result.Value)

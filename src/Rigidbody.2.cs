@@ -130,15 +130,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 			// parameterless ActivateTrigger fires.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// No null check here, unlike the Exit/Error blocks: a null input throws
-			// NullReferenceException and a non-Rigidbody value throws InvalidCastException, and no
-			// output trigger fires.
-			var _this = (Rigidbody) RigidbodyIn.Value;
+			// "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+			var _this = RigidbodyIn.Value as Rigidbody;
+			if (_this == null)
+			{
+				errorMessage.Value = "Rigidbody Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			result.Value = _this.IsSleeping();
 			if ((bool) result.Value)
 			{
@@ -200,15 +205,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// The direct cast throws on a null or wrong-typed body instead of reporting it,
-			// because this block registers TRUE/FALSE outputs only and has no Error output to
-			// signal.
-			var _this = (Rigidbody) RigidbodyIn.Value;
+			// "as" gives null for a missing or wrong-typed body, which goes to the Error output.
+			var _this = RigidbodyIn.Value as Rigidbody;
+			if (_this == null)
+			{
+				errorMessage.Value = "Rigidbody Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			RaycastHit _hitInfo;
 			// The sweep runs before any output is written, so if it throws, directionOut,
 			// hitInfoOut and distanceOut keep the values from the previous run.
@@ -244,14 +254,21 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// Same cast rule as the distance overload: a missing body throws instead of taking an
-			// error path.
-			var _this = (Rigidbody) RigidbodyIn.Value;
+			// Same rule as the distance overload: a missing or wrong-typed body goes to the Error
+			// output.
+			var _this = RigidbodyIn.Value as Rigidbody;
+			if (_this == null)
+			{
+				errorMessage.Value = "Rigidbody Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			RaycastHit _hitInfo;
 			// Without a distance argument, the sweep uses the library's default length.
 			result.Value = _this.SweepTest((Vector3) directionIn.Value, out _hitInfo);

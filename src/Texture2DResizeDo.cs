@@ -49,15 +49,21 @@ Output parameters:
 		{
 			RegisterOutputTrigger( "TRUE" );
 			RegisterOutputTrigger( "FALSE" );
+			RegisterOutputTrigger( "Error" );
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
 			Texture2D tmpTexture2DIn;
-			// This direct cast has no null check; a non-Texture2D value throws, and a null value
-			// throws on the Resize call.
-			tmpTexture2DIn = (Texture2D)Texture2DIn.Value;
+			// "as" gives null for a missing or non-Texture2D value, which goes to the Error exit.
+			tmpTexture2DIn = Texture2DIn.Value as Texture2D;
+			if (tmpTexture2DIn == null)
+			{
+				errorMessage.Value = "Texture2D Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			// All four inputs are unboxed to their exact types, so a wrongly typed value throws
 			// before any output is written.

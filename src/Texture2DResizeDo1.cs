@@ -40,15 +40,21 @@ Output parameters:
 		{
 			RegisterOutputTrigger( "TRUE" );
 			RegisterOutputTrigger( "FALSE" );
+			RegisterOutputTrigger( "Error" );
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
 			Texture2D tmpTexture2DIn;
-			// No null check here; a non-Texture2D value throws on the cast, and null throws on
-			// Resize.
-			tmpTexture2DIn = (Texture2D)Texture2DIn.Value;
+			// A null or non-Texture2D value becomes null through "as" and goes to the Error exit.
+			tmpTexture2DIn = Texture2DIn.Value as Texture2D;
+			if (tmpTexture2DIn == null)
+			{
+				errorMessage.Value = "Texture2D Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			
 			// Width and height must be boxed Int32 values or the unboxing casts throw.
 			result.Value = tmpTexture2DIn.Resize((System.Int32)widthIn.Value, (System.Int32)heightIn.Value);

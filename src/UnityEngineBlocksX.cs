@@ -318,15 +318,21 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
         {
-            // This is a direct cast, not "as": a null input reaches HitTest as a null reference,
-            // and an input of another type throws InvalidCastException. The Error trigger and
-            // errorMessage are never used by this block.
-            UnityEngine.GUITexture v_GUITextureIn = (UnityEngine.GUITexture)GUITextureIn.Value;
+            // "as" gives null for a missing or wrong-typed instance, which goes to the Error output.
+            UnityEngine.GUITexture v_GUITextureIn = GUITextureIn.Value as UnityEngine.GUITexture;
+
+            if (v_GUITextureIn == null)
+            {
+                errorMessage.Value = "GUITexture Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             // The Vector3 cast unboxes, so the position input must hold a boxed Vector3. A Vector2
             // or null input throws before the hit test runs.
@@ -365,14 +371,22 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger]
         public void In()
         {
-            // This is a direct cast, like the three-argument HitTest block: a null or wrongly
-            // typed input throws instead of taking an error path.
-            UnityEngine.GUITexture v_GUITextureIn = (UnityEngine.GUITexture)GUITextureIn.Value;
+            // As in the three-argument HitTest block, a missing or wrong-typed instance goes to
+            // the Error output.
+            UnityEngine.GUITexture v_GUITextureIn = GUITextureIn.Value as UnityEngine.GUITexture;
+
+            if (v_GUITextureIn == null)
+            {
+                errorMessage.Value = "GUITexture Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
 
             result.Value = v_GUITextureIn.HitTest(
                 		(UnityEngine.Vector3)screenPositionIn.Value);

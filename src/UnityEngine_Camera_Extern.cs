@@ -704,7 +704,7 @@ namespace Obvobex.Vizio.UnityEngineBlocks
     {
         /// <summary>
         /// This block renders the camera into all six faces of a Cubemap. It branches on the
-        /// returned bool instead of an Error trigger.
+        /// returned bool, and a missing or wrong-type camera goes to the Error trigger.
         /// </summary>
         public Variable CameraIn;
         public Variable errorMessage;
@@ -714,18 +714,26 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 
         public override void OnInitializeDefaultData()
         {
-            // This block registers TRUE and FALSE in place of Exit and Error. A failed render is
-            // reported only through FALSE, and errorMessage is never set.
+            // This block registers TRUE and FALSE in place of Exit, plus Error. A failed render is
+            // reported through FALSE, and a missing or wrong-type camera goes to Error.
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
         {
-            // This is a direct cast, not `as`. A wrong-type camera input throws here instead of
-            // reaching any trigger.
-            UnityEngine.Camera objCameraIn = ( UnityEngine.Camera )CameraIn.Value;
+            // `as` gives null for a missing or wrong-type camera input, which goes to the Error
+            // trigger.
+            UnityEngine.Camera objCameraIn = CameraIn.Value as UnityEngine.Camera;
+            if (objCameraIn == null)
+            {
+                errorMessage.Value = "Camera Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
             // The bool is boxed into result first and then read back below, so the branch follows
             // the value stored in the output.
             result.Value = (System.Boolean)objCameraIn.RenderToCubemap((UnityEngine.Cubemap)cubemapIn.Value);
@@ -776,12 +784,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
         {
-            UnityEngine.Camera objCameraIn = ( UnityEngine.Camera )CameraIn.Value;
+            UnityEngine.Camera objCameraIn = CameraIn.Value as UnityEngine.Camera;
+            if (objCameraIn == null)
+            {
+                errorMessage.Value = "Camera Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
             // Faces whose bit is clear in the mask are left as they were in the cubemap. Rendering
             // a subset per frame spreads the cost over several frames.
             result.Value = (System.Boolean)objCameraIn.RenderToCubemap((UnityEngine.Cubemap)cubemapIn.Value, (System.Int32)faceMaskIn.Value);
@@ -825,12 +841,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
         {
-            UnityEngine.Camera objCameraIn = ( UnityEngine.Camera )CameraIn.Value;
+            UnityEngine.Camera objCameraIn = CameraIn.Value as UnityEngine.Camera;
+            if (objCameraIn == null)
+            {
+                errorMessage.Value = "Camera Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
             // The RenderTexture cast accepts only that type. Passing a Cubemap to this block
             // throws instead of returning false.
             result.Value = (System.Boolean)objCameraIn.RenderToCubemap((UnityEngine.RenderTexture)cubemapIn.Value);
@@ -876,12 +900,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
         {
             RegisterOutputTrigger("TRUE");
             RegisterOutputTrigger("FALSE");
+            RegisterOutputTrigger("Error");
         }
 
         [EntryTrigger()]
         public void In()
         {
-            UnityEngine.Camera objCameraIn = ( UnityEngine.Camera )CameraIn.Value;
+            UnityEngine.Camera objCameraIn = CameraIn.Value as UnityEngine.Camera;
+            if (objCameraIn == null)
+            {
+                errorMessage.Value = "Camera Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
             // For example, a mask of 3 renders only the first two faces. The remaining faces keep
             // their previous contents.
             result.Value = (System.Boolean)objCameraIn.RenderToCubemap((UnityEngine.RenderTexture)cubemapIn.Value, (System.Int32)faceMaskIn.Value);

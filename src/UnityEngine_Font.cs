@@ -215,8 +215,8 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 	}
 
 	/// <summary>
-	/// Runs Font.HasCharacter and branches on its answer. FontIn is cast directly, so it is not
-	/// routed through an Error output. cOut echoes the input character so later blocks can reuse it
+	/// Runs Font.HasCharacter and branches on its answer. A missing or wrong-type FontIn goes to
+	/// the Error output. cOut echoes the input character so later blocks can reuse it
 	/// without wiring back to the source.
 	/// </summary>
 	[VisualLogicBlockDescription("Font.HasCharacter()\r\n\r\nInput parameters:\r\n - Font Instance (Font)\r\n - c (Char)\r\n\r\nOutput parameters:\r\n - c (Char)\r\n - result (Boolean)\r\n")]
@@ -235,14 +235,20 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			// A direct cast, not "as". A value of another type throws InvalidCastException here
-			// instead of reading as null.
-			UnityEngine.Font _instanceReference = (UnityEngine.Font) FontIn.Value;
+			// "as" gives null for a missing or wrong-type value, which goes to the Error output.
+			UnityEngine.Font _instanceReference = (FontIn.Value as UnityEngine.Font);
+			if(_instanceReference == null)
+			{
+				errorMessage.Value = "Font Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 
 			// result is written before branching, so it holds the answer even when flow leaves
 			// through FALSE.
@@ -425,12 +431,19 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Font _instanceReference = (UnityEngine.Font) FontIn.Value;
+			UnityEngine.Font _instanceReference = (FontIn.Value as UnityEngine.Font);
+			if(_instanceReference == null)
+			{
+				errorMessage.Value = "Font Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 
 			// The out parameter is always assigned by the call, so infoOut is written on both
 			// branches. On a false result it holds whatever GetCharacterInfo put there, not a
@@ -476,12 +489,19 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Font _instanceReference = (UnityEngine.Font) FontIn.Value;
+			UnityEngine.Font _instanceReference = (FontIn.Value as UnityEngine.Font);
+			if(_instanceReference == null)
+			{
+				errorMessage.Value = "Font Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 
 			UnityEngine.CharacterInfo _info;
 			result.Value = _instanceReference.GetCharacterInfo((System.Char)chIn.Value, out _info, (System.Int32)sizeIn.Value);
@@ -518,12 +538,19 @@ namespace Obvobex.Vizio.UnityEngineBlocks
 		{
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Font _instanceReference = (UnityEngine.Font) FontIn.Value;
+			UnityEngine.Font _instanceReference = (FontIn.Value as UnityEngine.Font);
+			if(_instanceReference == null)
+			{
+				errorMessage.Value = "Font Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 
 			UnityEngine.CharacterInfo _info;
 			result.Value = _instanceReference.GetCharacterInfo((System.Char)chIn.Value, out _info);

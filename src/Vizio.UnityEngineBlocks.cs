@@ -424,18 +424,25 @@ Output parameters:
 
 		public override void OnInitializeDefaultData()
 		{
-			// The TRUE and FALSE names replace Exit and Error for this block, so graphs wire its
-			// outputs by these names.
+			// The TRUE and FALSE names replace Exit for this block, plus an Error output, so graphs
+			// wire its outputs by these names.
 			RegisterOutputTrigger("TRUE");
 			RegisterOutputTrigger("FALSE");
+			RegisterOutputTrigger("Error");
 		}
 		
 		[EntryTrigger]
 		public void In()
 		{
-			// This block registers TRUE and FALSE instead of Exit and Error, so it has no error
-			// output and never writes errorMessage.
-			CharacterController instance = (CharacterController)CharacterControllerIn.Value;
+			// "as" gives null for a missing or wrong-type controller, which sets errorMessage and
+			// goes to the Error output.
+			CharacterController instance = CharacterControllerIn.Value as CharacterController;
+			if (instance == null)
+			{
+				errorMessage.Value = @"CharacterController Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
 			// SimpleMove returns a bool, which is boxed into result and unboxed again below to
 			// choose the trigger.
 			result.Value = instance.SimpleMove((Vector3)speedIn.Value);

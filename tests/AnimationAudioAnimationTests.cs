@@ -112,10 +112,11 @@ public class AnimationAudioAnimationTests : AnimationAudioScene
         Assert.Equal(new[] { "Error" }, physics.FiredTriggers);
         Assert.Equal("Animation is NULL", physics.errorMessage.Value);
 
-        // The two-way Play blocks cast directly and have no Error exit.
         var play = LogicBlock.Create<AnimationPlayDo>();
         play.AnimationIn.Value = "not an animation";
-        Assert.Throws<System.InvalidCastException>(() => play.Fire());
+        play.Fire();
+        Assert.Equal(new[] { "Error" }, play.FiredTriggers);
+        Assert.Equal("Animation Instance is NULL", play.errorMessage.Value);
     }
 
     [Fact]
