@@ -42,6 +42,7 @@ public class PhysicsErrorPathTests
     [InlineData(typeof(JointanchorGet), "JointIn", "rigidbody", "Joint is NULL")]
     [InlineData(typeof(CharacterJointswingAxisGet), "CharacterJointIn", "null", "CharacterJoint is NULL")]
     [InlineData(typeof(ColliderRaycastDo), "ColliderIn", "null", "Collider Instance is NULL")]
+    [InlineData(typeof(RigidbodyIsSleepingDo), "RigidbodyIn", "destroyed", "Rigidbody Instance is NULL")]
     public void MissingOrWronglyTypedInstanceTakesError(Type blockType, string port, string kind, string message)
     {
         LogicBlock block = LogicBlock.Create(blockType);

@@ -35,6 +35,7 @@ public class SceneErrorPathTests
     [InlineData(typeof(ObjectGetInstanceIDDo), "ObjectIn", "text", "Object Instance is NULL")]
     [InlineData(typeof(ScriptableObjectnameGet), "ScriptableObjectIn", "destroyed", "ScriptableObject is NULL")]
     [InlineData(typeof(ComponentCompareTagDo), "ComponentIn", "destroyed", "Component Instance is NULL")]
+    [InlineData(typeof(MonoBehaviourIsInvokingDo), "MonoBehaviourIn", "destroyed", "MonoBehaviour Instance is NULL")]
     public void MissingOrWronglyTypedInstanceTakesError(Type blockType, string port, string kind, string message)
     {
         LogicBlock block = LogicBlock.Create(blockType);
