@@ -76,6 +76,14 @@ public class RenderingTextureCameraTests
         load.dataIn.Value = new byte[] { 1, 2, 3, 4, 5 };
         load.Fire();
         Assert.Equal("FALSE", load.FiredTriggers[1]);
+
+        var height = LogicBlock.Create<Texture2DheightSet>();
+        height.Texture2DIn.Value = loaded;
+        height.heightIn.Value = 8;
+        height.Fire();
+        Assert.Equal(new[] { "Exit" }, height.FiredTriggers);
+        Assert.Equal(8, loaded.height);
+        Assert.Equal(32, loaded.GetPixels().Length);
     }
 
     [Fact]

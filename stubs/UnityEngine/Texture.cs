@@ -14,9 +14,9 @@ namespace UnityEngine
 
         public Texture() { }
 
-        // As in Unity, only a render texture can be given a new size this way.
-        public virtual int width { get { return m_Width; } set { throw new Exception("not implemented"); } }
-        public virtual int height { get { return m_Height; } set { throw new Exception("not implemented"); } }
+        // A texture keeps the size set on it; Texture2D and RenderTexture add their own rules.
+        public virtual int width { get { return m_Width; } set { m_Width = value; } }
+        public virtual int height { get { return m_Height; } set { m_Height = value; } }
 
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public int anisoLevel { get; set; } = 1;
