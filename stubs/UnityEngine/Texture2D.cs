@@ -190,8 +190,8 @@ namespace UnityEngine
         }
 
         // A new width or height starts new pixels, as Resize does.
-        public override int width { get { return m_Width; } set { Resize(value, m_Height); } }
-        public override int height { get { return m_Height; } set { Resize(m_Width, value); } }
+        public override int width { set { Resize(value, m_Height); } }
+        public override int height { set { Resize(m_Width, value); } }
 
         // As in Unity, the contents are not kept.
         public bool Resize(int width, int height) { return Resize(width, height, m_Format, m_MipMap); }
